@@ -1,0 +1,8 @@
+namespace ComponentInterfaces.UI
+{
+    public interface IAppStateListener
+    {
+        void OnSuspend();
+        void OnResume();
+    }
+}

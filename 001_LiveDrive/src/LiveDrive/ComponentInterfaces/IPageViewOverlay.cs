@@ -1,0 +1,10 @@
+namespace ComponentInterfaces.UI
+{
+    public interface IPageViewOverlay
+    {
+        void Stop();
+        bool IsOpen();
+        void Accept();
+        void Reject();
+    }
+}

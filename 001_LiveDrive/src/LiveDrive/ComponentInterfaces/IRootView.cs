@@ -1,0 +1,8 @@
+using StorageElements;
+
+namespace ComponentInterfaces.UI
+{
+   public interface IRootView : IFileOperationsView
+   {     
+   }
+}

@@ -1,0 +1,10 @@
+using StorageElements;
+
+namespace ComponentInterfaces.UI
+{
+    public interface ISearchProgress
+    {
+        void ItemFound(IStorageElement element);
+        void SearchComplete();
+    }
+}

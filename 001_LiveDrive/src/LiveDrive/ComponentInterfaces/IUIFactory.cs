@@ -1,0 +1,12 @@
+namespace ComponentInterfaces.UI
+{
+    public interface IUIFactory
+    {
+        IViewController CreateMainViewController();
+        ISearchViewController CreateSearchViewController();
+        ICompressionHandler CreateCompressionHandler();
+        IRootViewController CreateRootViewController();
+        IFolderPickerViewController CreateFolderPickerViewController();
+        INavigationService GetNavigationService();
+    }
+}

@@ -1,0 +1,10 @@
+namespace ComponentInterfaces.UI
+{
+    public enum    SortBy
+    {
+        None,
+        Name,
+        DateModified,
+        Size
+    }
+}

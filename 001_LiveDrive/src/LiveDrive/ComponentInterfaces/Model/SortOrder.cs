@@ -1,0 +1,8 @@
+namespace ComponentInterfaces.UI
+{
+    public enum SortOrder
+    {
+        Ascending,
+        Descending,       
+    }
+}

@@ -1,0 +1,7 @@
+namespace Transactions
+{
+    public static class TransactionLimit
+    {
+        public static int cMaxTransactions = 1;
+    }
+}

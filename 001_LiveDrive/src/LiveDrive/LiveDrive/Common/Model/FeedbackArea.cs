@@ -1,0 +1,15 @@
+namespace ComponentInterfaces.UI
+{
+    public enum FeedbackArea
+    {
+        launchFile,
+        BrowseFolders,
+        CopyMove,
+        Share,
+        DeleteRename,
+        Search,
+        DoSomethingElse,
+        None
+    };
+
+}

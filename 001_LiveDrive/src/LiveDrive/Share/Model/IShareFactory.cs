@@ -1,0 +1,11 @@
+using ComponentInterfaces.UI;
+using StorageElements;
+using Transactions;
+
+namespace Share
+{
+    public interface IShareFactory
+    {
+        IShareHandler CreateShareHandler(IBaseView view);
+    }
+}

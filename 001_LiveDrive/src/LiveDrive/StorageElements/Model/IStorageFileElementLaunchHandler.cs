@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace StorageElements
+{
+    public interface IStorageFileElementLaunchHandler
+    {
+        Task AsyncLaunchItem(IStorageFileElement element);
+    }
+}

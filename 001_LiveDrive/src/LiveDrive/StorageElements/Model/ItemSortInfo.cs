@@ -1,0 +1,13 @@
+using System;
+
+namespace StorageElements
+{
+    public enum ItemSortInfo
+    {
+        None,
+        DateModified,
+        DateCreated,
+        Size,
+        Type
+    }
+}

@@ -1,0 +1,9 @@
+namespace StorageElements
+{
+   public enum StorageItemType
+    {
+        Folder,
+        File
+    };
+
+}

@@ -1,0 +1,7 @@
+namespace StorageElements
+{
+    public static class StorageElementConstants
+    {
+        public static uint cMaxItemsToRetrive = 5;
+    }
+}

@@ -1,0 +1,10 @@
+using StorageElements;
+
+namespace Transactions
+{
+    public interface IDeleteTransactionRecord : ITransactionRecord
+    {
+        string GetStorageElementId();
+        bool IsContainer();
+    }
+}

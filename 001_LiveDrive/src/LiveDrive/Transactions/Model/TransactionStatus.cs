@@ -1,0 +1,10 @@
+namespace Transactions
+{
+    public enum TransactionStatus
+    {
+        NotStarted,
+        Running,
+        Completed,
+        Faulted
+    }
+}

@@ -1,0 +1,9 @@
+using StorageElements;
+
+namespace ComponentInterfaces.UI
+{
+    public interface IFileOperationsView: IBaseView
+    {
+        
+    }
+}

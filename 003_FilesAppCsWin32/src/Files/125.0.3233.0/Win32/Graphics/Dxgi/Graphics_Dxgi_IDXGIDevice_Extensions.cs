@@ -1,0 +1,73 @@
+namespace Windows.Win32;
+
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+public static class Graphics_Dxgi_IDXGIDevice_Extensions
+{
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.SetPrivateData(System.Guid*, uint, void*)"/>
+    [global::System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
+    public static unsafe global::Windows.Win32.Foundation.HRESULT SetPrivateData(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid Name, global::System.ReadOnlySpan<byte> pData)
+    {
+        fixed (byte* p_pData = &pData.GetPinnableReference())
+        {
+            fixed(global::System.Guid* _Name = &Name)
+            {
+                return @this.SetPrivateData(_Name, unchecked((uint)pData.Length), p_pData);
+            }
+        }
+    }
+
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.SetPrivateDataInterface(System.Guid*, Windows.Win32.System.Com.IUnknown*)"/>
+    public static unsafe global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid Name, [global::System.Runtime.InteropServices.Optional] global::Windows.Win32.System.Com.IUnknown* pUnknown)
+    {
+        fixed (global::System.Guid* _Name = &Name)
+        {
+            return @this.SetPrivateDataInterface(_Name, pUnknown);
+        }
+    }
+
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.GetPrivateData(System.Guid*, uint*, void*)"/>
+    public static unsafe global::Windows.Win32.Foundation.HRESULT GetPrivateData(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid Name, ref uint pDataSize, global::System.Span<byte> pData)
+    {
+        fixed (byte* p_pData = &pData.GetPinnableReference())
+        {
+            fixed(uint* _pDataSize = &pDataSize)
+            {
+                fixed(global::System.Guid* _Name = &Name)
+                {
+                    return @this.GetPrivateData(_Name, _pDataSize, p_pData);
+                }
+            }
+        }
+    }
+
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.GetParent(System.Guid*, void**)"/>
+    public static unsafe global::Windows.Win32.Foundation.HRESULT GetParent(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, in global::System.Guid riid, out void* ppParent)
+    {
+        fixed (void** p_ppParent = &ppParent)
+        {
+            fixed(global::System.Guid* _riid = &riid)
+            {
+                return @this.GetParent(_riid, p_ppParent);
+            }
+        }
+    }
+
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.QueryResourceResidency(Windows.Win32.System.Com.IUnknown**, Windows.Win32.Graphics.Dxgi.DXGI_RESIDENCY*, uint)"/>
+    [global::System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
+    public static unsafe global::Windows.Win32.Foundation.HRESULT QueryResourceResidency(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, global::Windows.Win32.System.Com.IUnknown** ppResources, global::System.Span<global::Windows.Win32.Graphics.Dxgi.DXGI_RESIDENCY> pResidencyStatus)
+    {
+        fixed (global::Windows.Win32.Graphics.Dxgi.DXGI_RESIDENCY* p_pResidencyStatus = &pResidencyStatus.GetPinnableReference())
+        {
+            return @this.QueryResourceResidency(ppResources, p_pResidencyStatus, unchecked((uint)pResidencyStatus.Length));
+        }
+    }
+
+    /// <inheritdoc cref="Windows.Win32.Graphics.Dxgi.IDXGIDevice.GetGPUThreadPriority(int*)"/>
+    public static unsafe global::Windows.Win32.Foundation.HRESULT GetGPUThreadPriority(this global::Windows.Win32.Graphics.Dxgi.IDXGIDevice.Interface @this, out int pPriority)
+    {
+        fixed (int* p_pPriority = &pPriority)
+        {
+            return @this.GetGPUThreadPriority(p_pPriority);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.RuntimeInformation;
+
+namespace Windows.Win32.Graphics.DirectComposition;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+public enum DCOMPOSITION_BORDER_MODE
+{
+	DCOMPOSITION_BORDER_MODE_SOFT = 0x0000000,
+
+	DCOMPOSITION_BORDER_MODE_HARD = 0x0000001,
+
+	DCOMPOSITION_BORDER_MODE_INHERIT = -1,
+}

@@ -1,0 +1,21 @@
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+using static System.Runtime.InteropServices.RuntimeInformation;
+
+namespace Windows.Win32.Graphics.Dxgi.Common;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+public enum DXGI_MODE_ROTATION
+{
+	DXGI_MODE_ROTATION_UNSPECIFIED = 0,
+
+	DXGI_MODE_ROTATION_IDENTITY = 1,
+
+	DXGI_MODE_ROTATION_ROTATE90 = 2,
+
+	DXGI_MODE_ROTATION_ROTATE180 = 3,
+
+	DXGI_MODE_ROTATION_ROTATE270 = 4,
+}

@@ -1,0 +1,14 @@
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+using global::Windows.Win32.Foundation;
+using static System.Runtime.InteropServices.RuntimeInformation;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+public struct DXGI_SHARED_RESOURCE
+{
+	public global::Windows.Win32.Foundation.HANDLE Handle;
+}

@@ -1,0 +1,51 @@
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics.CodeAnalysis;
+using global::System.Runtime.InteropServices;
+using global::Windows.Win32.Foundation;
+using static System.Runtime.InteropServices.RuntimeInformation;
+
+namespace Windows.Win32.NetworkManagement.WNet;
+
+[Flags]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+public enum NET_CONNECT_FLAGS : uint
+{
+	CONNECT_UPDATE_PROFILE = 0x00000001,
+
+	CONNECT_UPDATE_RECENT = 0x00000002,
+
+	CONNECT_TEMPORARY = 0x00000004,
+
+	CONNECT_INTERACTIVE = 0x00000008,
+
+	CONNECT_PROMPT = 0x00000010,
+
+	CONNECT_NEED_DRIVE = 0x00000020,
+
+	CONNECT_REFCOUNT = 0x00000040,
+
+	CONNECT_REDIRECT = 0x00000080,
+
+	CONNECT_LOCALDRIVE = 0x00000100,
+
+	CONNECT_CURRENT_MEDIA = 0x00000200,
+
+	CONNECT_DEFERRED = 0x00000400,
+
+	CONNECT_RESERVED = 0xFF000000,
+
+	CONNECT_COMMANDLINE = 0x00000800,
+
+	CONNECT_CMD_SAVECRED = 0x00001000,
+
+	CONNECT_CRED_RESET = 0x00002000,
+
+	CONNECT_REQUIRE_INTEGRITY = 0x00004000,
+
+	CONNECT_REQUIRE_PRIVACY = 0x00008000,
+
+	CONNECT_WRITE_THROUGH_SEMANTICS = 0x00010000,
+
+	CONNECT_GLOBAL_MAPPING = 0x00040000,
+}

@@ -1,0 +1,4 @@
+namespace FileManager.Controls
+{
+    public enum FolderPickerType { Copy, Move };
+}
