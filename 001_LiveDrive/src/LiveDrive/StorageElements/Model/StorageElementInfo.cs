@@ -2,17 +2,35 @@ namespace StorageElements
 {
     public struct StorageElementInfo
     {
-        public string Id { get; set; }
-        public StorageType StorageProviderType { get; set; }
+        public StorageElementInfo(string id, StorageType type, bool isContainer)
+        {
+            ElementId = id;
+            ElementStorageType = type;
+            IsContainer = isContainer;
+        }
+
+        public string ElementId { get; set; }
+        public StorageType ElementStorageType { get; set; }
+        public bool IsContainer { get; set; }
 
         public static bool operator == (StorageElementInfo left, StorageElementInfo right)
         {
-            return left.Id == right.Id && left.StorageProviderType == right.StorageProviderType;
+            return left.ElementId == right.ElementId && left.ElementStorageType == right.ElementStorageType;
         }
 
         public static bool operator != (StorageElementInfo left, StorageElementInfo right)
         {
             return !(left == right);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is StorageElementInfo && this == (StorageElementInfo)obj;
+        }
+
+        public override int GetHashCode()
+        {
+            return (ElementId ?? string.Empty).GetHashCode() ^ (int)ElementStorageType;
         }
     }
 }
