@@ -38,6 +38,7 @@ namespace FileManager
             this.InitializeComponent();
             this.Suspending += this.OnSuspending;
             this.Resuming += this.OnResuming;
+            this.UnhandledException += this.App_UnhandledException;
 
             this.InitLogger();
 
@@ -55,7 +56,7 @@ namespace FileManager
         private void InitLogger()
         {
             // Enable logger
-            _eventListener = new LoggerEventListener(@"AppLogs.txt");
+            _eventListener = new LoggerEventListener(AppConstants.cs_LogFileName);
             _eventListener.EnableEvents(LoggerEventSource.Log, System.Diagnostics.Tracing.EventLevel.Informational);
         }
 
@@ -145,12 +146,12 @@ namespace FileManager
         /// <param name="sender">The source of the suspend request.</param>
         /// <param name="e">Details about the suspend request.</param>
         /// 
-        private void OnSuspending(object sender, SuspendingEventArgs e)
+        private async void OnSuspending(object sender, SuspendingEventArgs e)
         {
             LoggerEventSource.Log.TraceActionInit("Suspend");
 
             SuspendingDeferral deferral = e.SuspendingOperation.GetDeferral();
-            this.FlushLogs();
+            await this.FlushLogs();
 
             Frame rootFrame = Window.Current.Content as Frame;
             IAppStateListener stateListener = rootFrame.Content as IAppStateListener;

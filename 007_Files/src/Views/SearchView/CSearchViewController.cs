@@ -32,29 +32,24 @@ namespace UI
 
         #region Search
 
-        public Task InvokeSearch(string stQuery, TaskScheduler scheduler, CancellationToken ct)
+        public async Task InvokeSearch(string stQuery, TaskScheduler scheduler, CancellationToken ct)
         {
-            Task searchTask = null;
-            Task allTasks = null;
-
             // create handler with currentView
             var handler = new CSearchProgressHandler(_currentView, ct);
 
-            foreach (IStorageElementContainer folder in _folders)
+            try
             {
-                if (searchTask != null) {
-                    allTasks = allTasks.ContinueWith(t => folder.FindMatchingFilesAsync(stQuery, handler, scheduler, ct));
-                } else {
-                    searchTask = new Task(() => folder.FindMatchingFilesAsync(stQuery, handler, scheduler, ct));
-                    allTasks = searchTask;
+                // search the folders one after another
+                foreach (IStorageElementContainer folder in _folders)
+                {
+                    await folder.FindMatchingFilesAsync(stQuery, handler, scheduler, ct);
                 }
             }
-
-            // finish up search task when all done.
-            allTasks.ContinueWith(t => handler.SearchComplete());
-
-            searchTask.Start(); //runs async
-            return searchTask;
+            finally
+            {
+                // finish up search task when all done.
+                handler.SearchComplete();
+            }
         }
 
         #endregion  // End Search

@@ -159,7 +159,7 @@ namespace FileManager.Controls
         }
         private void UserVoiceHyperlink_Click(object sender, RoutedEventArgs e)
         {
-            Launcher.LaunchUriAsync(new Uri("https://windowsphone.uservoice.com")).AsTask();
+            Launcher.LaunchUriAsync(new Uri(AppConstants.cs_WPUserVoiceURL)).AsTask();
         }
         private void OnTap(object sender, TappedRoutedEventArgs e)
         {
