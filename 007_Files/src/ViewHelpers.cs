@@ -33,7 +33,7 @@ namespace UI
         }
 
         // Checks all exceptions for task cancelled exception -- recursive.
-        public static bool IsCanceledException(Exception e)
+        public static bool IsCanceledException(this Exception e)
         {
             bool fIsTaskCancelled = false;
             if (e is AggregateException)
@@ -131,7 +131,7 @@ namespace UI
                 options |= ItemContextMenuOption.ShowFolderContents;
             }
 
-            options |= ItemContextMenuOption.ShowProperties;
+            options |= ItemContextMenuOption.Properties;
 
             return options;
         }

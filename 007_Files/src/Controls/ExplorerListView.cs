@@ -1,4 +1,4 @@
-using FileManager.UI;
+using UI;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Automation;
 using Windows.UI.Xaml.Controls;

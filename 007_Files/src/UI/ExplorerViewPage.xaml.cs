@@ -2,17 +2,13 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Navigation;
 using System.Threading.Tasks;
 using System;
-using UI.Overlays;
 using Windows.UI.Xaml;
 using Localization;
 using ComponentInterfaces.UI;
 using Windows.UI.Popups;
 using StorageElements;
-using Store;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using StoragePlugins;
-using Localization.DeviceLanguage;
 using Windows.UI.Xaml.Input;
 using System.Threading;
 using System.Linq;
@@ -174,11 +170,11 @@ namespace UI
         {
             foreach (ExploreritemViewModel vmElement in (IList<object>)e.AddedItems)
             {
-                _selectedFolderCount += Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.container);
+                _selectedFolderCount += Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.Folder);
             }
             foreach (ExploreritemViewModel vmElement in (IList<object>)e.RemovedItems)
             {
-                _selectedFolderCount -= Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.container);
+                _selectedFolderCount -= Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.Folder);
             }
            
             UpdateAppBar();
@@ -417,17 +413,17 @@ namespace UI
         /// </summary>
         public void DisableAsyncOperations(AsyncOperationType aot)
         {
-            if ((aot & AsyncOperationType.Type1) == AsyncOperationType.Type1)
+            if ((aot & AsyncOperationType.Default) == AsyncOperationType.Default)
             {
                 btnSelect.IsEnabled = false;
                 btnSearch.IsEnabled = false;
                 btnCopy.IsEnabled = false;
             }
-            if ((aot & AsyncOperationType.Type2) == AsyncOperationType.Type2)
+            if ((aot & AsyncOperationType.ItemSize) == AsyncOperationType.ItemSize)
             {
                 btnSort.IsEnabled = false;
             }
-            if ((aot & AsyncOperationType.Type3) == AsyncOperationType.Type3)
+            if ((aot & AsyncOperationType.ListItemCount) == AsyncOperationType.ListItemCount)
             {
                 btnRefresh.IsEnabled = false;
                 btnDelete.IsEnabled = false;
@@ -444,17 +440,17 @@ namespace UI
         {
             if (_restoreViewIndicator == null || !_restoreViewIndicator.IsOpen())
             {
-                if ((aot & AsyncOperationType.Type1) == AsyncOperationType.Type1)
+                if ((aot & AsyncOperationType.Default) == AsyncOperationType.Default)
                 {
                     btnSelect.IsEnabled = true;
                     btnSearch.IsEnabled = true;
                     btnCopy.IsEnabled = true;
                 }
-                if ((aot & AsyncOperationType.Type2) == AsyncOperationType.Type2)
+                if ((aot & AsyncOperationType.ItemSize) == AsyncOperationType.ItemSize)
                 {
                     btnSort.IsEnabled = true;
                 }
-                if ((aot & AsyncOperationType.Type3) == AsyncOperationType.Type3)
+                if ((aot & AsyncOperationType.ListItemCount) == AsyncOperationType.ListItemCount)
                 {
                     btnRefresh.IsEnabled = true;
                     btnDelete.IsEnabled = true;
@@ -480,7 +476,7 @@ namespace UI
             {
                 bool fRestored = true;
 
-                if (_viewState.SortByType != SortBy.Nothing)
+                if (_viewState.SortByType != SortBy.None)
                 {
                     EventLogger.LoggerEventSource.Log.TraceActionInit("Sort", "ViewState");
 
@@ -734,10 +730,10 @@ namespace UI
             {
                 try
                 {
-                    StorageElementInfo itemInfo = new StorageElementInfo(selectedItem.GetItemId(), selectedItem.GetStorageType(), selectedItem.StorageItemType == StorageItemType.container);
+                    StorageElementInfo itemInfo = new StorageElementInfo(selectedItem.GetItemId(), selectedItem.GetStorageType(), selectedItem.StorageItemType == StorageItemType.Folder);
 
                     //Handle navigation to explorerview for folders here itself, so that we avoid switching to navigationTaskScheduler
-                    if (selectedItem.StorageItemType == StorageItemType.container)
+                    if (selectedItem.StorageItemType == StorageItemType.Folder)
                     {
                         _controller.MoveToExplorerView(itemInfo);
                     }
@@ -833,7 +829,7 @@ namespace UI
             try
             {
                 SortBy sortBy = SortBy.Name;
-                SortOrder sortOrder = SortOrder.Acsending;
+                SortOrder sortOrder = SortOrder.Ascending;
 
                 RadioButton rb_sender = (RadioButton)sender;
                 string strName = rb_sender.Name.ToString();
@@ -903,7 +899,7 @@ namespace UI
                         return explorerItems.First(item => item.ItemText == container.Name);
                     }
                 ); 
-            btnCopy_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.Folderlist_CopyFailed, btnSendFeedbackOk));
+            btnCopy_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.CopyMove, btnSendFeedbackOk));
         }
 
         private void btnMove_Click(object sender, RoutedEventArgs e)
@@ -919,7 +915,7 @@ namespace UI
                         return explorerItems.First(item => item.ItemText == container.Name);
                     }
                 );
-            btnMove_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.Folderlist_CopyFailed, btnSendFeedbackOk));
+            btnMove_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.CopyMove, btnSendFeedbackOk));
         }
         /// <summary>
         /// refresh the folder
@@ -1035,17 +1031,17 @@ namespace UI
         private void btnSendAppFeedback_Click(object sender, RoutedEventArgs e)
         {
             _overlayManager.CloseOverlay();
-            _ShowFeedbackPopup(FeedbackArea.Feature_AppFeedback, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.DoSomethingElse, btnSendFeedbackOk);
         }
 
         private void btnListFeedbackClick(object sender, RoutedEventArgs e)
         {
-            _ShowFeedbackPopup(FeedbackArea.Feature_AppFeedback, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.DoSomethingElse, btnSendFeedbackOk);
         }
 
         private void btnNavBarFeedbackClick(object sender, RoutedEventArgs e)
         {
-            _ShowFeedbackPopup(FeedbackArea.Folderlist_GeneralError, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.BrowseFolders, btnSendFeedbackOk);
         }
 
         private void _RefreshEmptyLabel()

@@ -19,13 +19,13 @@ namespace UI
 
             switch (location)
             {
-                case NavigationLocation.Root:
+                case NavigationLocation.RootView:
                     eLocation = typeof(RootViewPage);
                     break;
-                case NavigationLocation.ExplorerPage:
+                case NavigationLocation.ExplorerView:
                     eLocation = typeof(ExplorerViewPage);
                     break;
-                case NavigationLocation.SearchPage:
+                case NavigationLocation.SearchView:
                     eLocation = typeof(SearchViewPage);
                     break;
             }

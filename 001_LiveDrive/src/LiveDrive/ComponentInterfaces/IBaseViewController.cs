@@ -13,7 +13,7 @@ namespace ComponentInterfaces.UI
         void DismissAsyncOperations();
         void AddStorageProviders(IList<IStorageElementsFactory> factoryList);
         void InitializeTransactionHandlers(ITransactionGenerator generator, ITransactionReaderWriter readerWriter);
-        void MoveToExplorerView(StorageElementInfo storageInfo, string itemToBringInView);
+        void MoveToExplorerView(StorageElementInfo storageInfo, string itemToBringInView = null);
         void MoveToSearchView();
         void MoveToSearchView(List<IStorageElementContainer> folders);
         IList<StorageElementInfo> GetParentFolderList();

@@ -6,10 +6,12 @@ namespace ComponentInterfaces.UI
     {
         None = 0x0,
         Skip = 0x1,
-        Overwrite = 0x2,
-        TryAgain = 0x4,
+        OverWrite = 0x2,
+        Retry = 0x4,
         Cancel = 0x8,
-        AllFiles = 0x10
+        ApplyToAll = 0x10,
+        Invalid = 0x20,
+        NeedsToRetry = Retry
     }
 
     public interface ITransactionHandlerView : IBaseView

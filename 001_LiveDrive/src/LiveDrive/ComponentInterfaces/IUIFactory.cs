@@ -8,5 +8,6 @@ namespace ComponentInterfaces.UI
         IRootViewController CreateRootViewController();
         IFolderPickerViewController CreateFolderPickerViewController();
         INavigationService GetNavigationService();
+        IFeedbackController CreateFeedbackController();
     }
 }

@@ -4,7 +4,7 @@ namespace ComponentInterfaces.UI
 {
     public static class StringUtils
     {
-        public static String FormatErrorCodeToHex(Int32 hresult)
+        public static String FormatErrorCodeToHex(this Int32 hresult)
         {
             String strFormat = " 0x{0:X8}";
             Object[] obj = new Object[1];

@@ -4,7 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using StorageElements;
 using ComponentInterfaces.UI;
-using ComponentInterfaces.Logger;
+using EventLogger;
 using FileManager.Controls;
 
 using Localization;
@@ -122,7 +122,7 @@ namespace UI
             null);
 
          _navigationService.ClearStack();
-         _navigationService.Navigate(NavigationLocation.RootPage, parameters);
+         _navigationService.Navigate(NavigationLocation.RootView, parameters);
       }
 
 

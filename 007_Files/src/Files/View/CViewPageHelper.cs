@@ -18,16 +18,12 @@ using System.Threading;
 using ComponentInterfaces.UI;
 using ComponentInterfaces;
 using Localization;
-using StorageProvider;
 using Schedulers;
-using Phone.System.UserProfile;
 using System.Runtime.InteropServices.WindowsRuntime;
 using Windows.Foundation;
 using Windows.Networking.Connectivity;
-using Windows.Phone.System.UserProfile;
 using Windows.Storage;
 using Share;
-using ComponentInterfaces.Services;
 namespace UI
 {
     /// <summary>
@@ -386,7 +382,7 @@ namespace UI
             CancellationToken ct)
         {
             view.ShowNonBlockingProgressIndicator(false);
-            view.DisableAsyncOperations(AsyncOperationType.MAXCOUNT);
+            view.DisableAsyncOperations(AsyncOperationType.All);
 
             bool firstResponse = true;
 
@@ -438,7 +434,7 @@ namespace UI
             {
                 if (this._ctsNavigation != null && ct == this._ctsNavigation.Token)
                 {
-                    view.EnableAsyncOperations(AsyncOperationType.MAXCOUNT);
+                    view.EnableAsyncOperations(AsyncOperationType.All);
                     view.HideNonBlockingProgressIndicator();
 
                     ViewHelpersStatics.HandleAsyncOperationErrorIfTaskNotCancelled(getItemsTask,
@@ -458,7 +454,7 @@ namespace UI
             {
                 if (this._ctsNavigation != null && ct == this._ctsNavigation.Token)
                 {
-                    view.EnableAsyncOperations(AsyncOperationType.MAXCOUNT);
+                    view.EnableAsyncOperations(AsyncOperationType.All);
                     view.HideNonBlockingProgressIndicator();
                     view.OnNavigationCompleted();
                 }
@@ -478,7 +474,7 @@ namespace UI
             baseView.ClearExistingItems();
             List<IStorageElementContainer> explorerElements = new List<IStorageElementContainer>();
             var results = new Dictionary<StorageType, IReadOnlyList<IStorageElementContainer>>();
-            baseView.DisableAsyncOperations(AsyncOperationType.MAXCOUNT);
+            baseView.DisableAsyncOperations(AsyncOperationType.All);
 
             // Get the root items from all of the storage factories
             List<Task> tasks = new List<Task>();
@@ -502,7 +498,7 @@ namespace UI
             whenAllTask.ContinueWith((prevTask) =>
             {
                 baseView.HideNonBlockingProgressIndicator();
-                baseView.EnableAsyncOperations(AsyncOperationType.MAXCOUNT);
+                baseView.EnableAsyncOperations(AsyncOperationType.All);
             },
             CancellationToken.None,
             TaskContinuationOptions.NotOnRanToCompletion | TaskContinuationOptions.AttachedToParent,
@@ -511,7 +507,7 @@ namespace UI
             // Add the containers from the local device first, then from each of the SDCards and cloud providers
             var continuation = whenAllTask.ContinueWith((prevTask) =>
             {
-                for (StorageType st = StorageType.Phone; st <= StorageType.Cloud; ++st)
+                for (StorageType st = StorageType.Phone; st <= StorageType.OneDrive; ++st)
                 {
                     if (results.ContainsKey(st))
                     {
@@ -523,7 +519,7 @@ namespace UI
                     }
                 }
                 baseView.HideNonBlockingProgressIndicator();
-                baseView.EnableAsyncOperations(AsyncOperationType.MAXCOUNT);
+                baseView.EnableAsyncOperations(AsyncOperationType.All);
                 baseView.AddItemsToView(explorerElements);
             },
             ct,

@@ -94,7 +94,7 @@ namespace FileManager
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void App_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        private void App_UnhandledException(object sender, Windows.UI.Xaml.UnhandledExceptionEventArgs e)
         {
             LoggerEventSource.Log.Error("Application Unhandled exception: '" + e.Message + "'", e.Exception);
             this.FlushLogs().Wait();

@@ -30,7 +30,7 @@ namespace FileManager
             TaskScheduler eventDispatchTaskScheduler = new LimitedConcurrencyLevelTaskScheduler(1, WorkItemPriority.Low, false);
             NavigationParams currentPrm = new NavigationParams(_appFactory.GetFactoryList(), transFact.CreateTransactionGenerator(_appFactory.GetFactoryList()), transFact.CreateInMemoryTransactionReaderWriter(), list, backgroundTaskScheduler, eventDispatchTaskScheduler, null);
 
-            _navService.Navigate(NavigationLocation.eMainFileManager, currentPrm);
+            _navService.Navigate(NavigationLocation.RootView, currentPrm);
         }
 
         /// <summary>

@@ -5,6 +5,8 @@ namespace FileManager.ViewModels
 {
     abstract class BaseFeedbackItemVM
     {
+        public abstract override string ToString();
+
         public string ItemName{get;set;}
         public BaseFeedbackItemVM(string itemName)
         {

@@ -122,7 +122,7 @@ namespace UI
         public static void HandleItemFetchError(Exception e,
                                                 IBaseView view, string itemName, StorageItemType type)
         {
-            string defaultErrorMessage = type == StorageItemType.E_FOLDER ?
+            string defaultErrorMessage = type == StorageItemType.Folder ?
                                          LocalizationManager.GetString("DefaultFolderErrorMessage") :
                                          LocalizationManager.GetString("DefaultFileErrorMessage");
             string errorMesage = string.Format(defaultErrorMessage, itemName);
@@ -161,7 +161,7 @@ namespace UI
         public async static System.Threading.Tasks.Task ComputeSizes(IBaseView view, ObservableCollection<ExploreritemViewModel> _explorerItems, CancellationToken ct)
         {
              view.ShowNonBlockingProgressIndicator(true);
-             view.DisableAsyncOperations(AsyncOperationType.AOT_PROPERTIES | AsyncOperationType.AOT_ADDITEM);
+             view.DisableAsyncOperations(AsyncOperationType.ItemSize | AsyncOperationType.ListItemCount);
                         
              LoggerEventSource.Log.TraceActionStart("ComputeSize");
              bool isCancelled = false;
@@ -176,7 +176,7 @@ namespace UI
 
              if (isCancelled)
              {
-                 var folders = from item in _explorerItems where item.StorageItemType == StorageItemType.E_FOLDER select item;
+                 var folders = from item in _explorerItems where item.StorageItemType == StorageItemType.Folder select item;
                  foreach (ExploreritemViewModel folderItem in folders)
                  {
                      folderItem.ItemSizeInBytes = 0;
@@ -185,7 +185,7 @@ namespace UI
              }
              LoggerEventSource.Log.TraceActionEnd("ComputeSize", isCancelled);
              view.HideNonBlockingProgressIndicator();
-             view.EnableAsyncOperations(AsyncOperationType.AOT_PROPERTIES | AsyncOperationType.AOT_ADDITEM);           
+             view.EnableAsyncOperations(AsyncOperationType.ItemSize | AsyncOperationType.ListItemCount);           
 
         }
 
@@ -218,9 +218,43 @@ namespace UI
             List<StorageElementInfo> ret = new List<StorageElementInfo>();
             foreach (ExploreritemViewModel item in selectedItems)
             {
-                ret.Add(new StorageElementInfo(item.GetItemId(), item.GetStorageType(), (item.StorageItemType == StorageItemType.E_FOLDER)));
+                ret.Add(new StorageElementInfo(item.GetItemId(), item.GetStorageType(), (item.StorageItemType == StorageItemType.Folder)));
             }
             return ret;
+        }
+
+        /// <summary>
+        /// Finds the first element of type T in the visual tree under the given element, the element itself included.
+        /// </summary>
+        public static T FindDescendent<T>(Windows.UI.Xaml.DependencyObject element) where T : Windows.UI.Xaml.DependencyObject
+        {
+            if (element == null || element is T)
+            {
+                return element as T;
+            }
+            int count = Windows.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(element);
+            for (int i = 0; i < count; i++)
+            {
+                T found = FindDescendent<T>(Windows.UI.Xaml.Media.VisualTreeHelper.GetChild(element, i));
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Finds the nearest element of type T with the given name above the given element in the visual tree.
+        /// </summary>
+        public static T FindAncestor<T>(Windows.UI.Xaml.DependencyObject element, string name) where T : Windows.UI.Xaml.FrameworkElement
+        {
+            Windows.UI.Xaml.DependencyObject parent = element == null ? null : Windows.UI.Xaml.Media.VisualTreeHelper.GetParent(element);
+            while (parent != null && !(parent is T && ((T)parent).Name == name))
+            {
+                parent = Windows.UI.Xaml.Media.VisualTreeHelper.GetParent(parent);
+            }
+            return parent as T;
         }
     }
 
@@ -251,13 +285,13 @@ namespace UI
         public CViewState() 
         {
             ScrollPos = 0;
-            SortOrder = ComponentInterfaces.UI.SortOrder.eSO_None;
-            SortByType = ComponentInterfaces.UI.SortBy.eSB_ItemName;
+            SortOrder = ComponentInterfaces.UI.SortOrder.Ascending;
+            SortByType = ComponentInterfaces.UI.SortBy.Name;
         }
 
         public static bool IsDefault( CViewState vs )
         {
-            return vs.ScrollPos == 0 && vs.SortByType == ComponentInterfaces.UI.SortBy.eSB_ItemName;
+            return vs.ScrollPos == 0 && vs.SortByType == ComponentInterfaces.UI.SortBy.Name;
         }
 
         public CViewState(uint scrollPos, ComponentInterfaces.UI.SortBy sortBy, ComponentInterfaces.UI.SortOrder sortOrder)

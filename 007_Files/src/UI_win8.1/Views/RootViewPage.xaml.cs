@@ -1,6 +1,5 @@
 using ComponentInterfaces.UI;
 using StorageElements;
-using StorageProvider;
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -86,7 +85,7 @@ namespace UI
             var clickedItem = e.ClickedItem as ExploreritemViewModel;
             if (clickedItem != null)
             {
-                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.FILE);
+                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.File);
                 try
                 {
                     _controller.MoveToExplorerView(storageElementInfo, null);
@@ -259,17 +258,17 @@ namespace UI
 
         private void btnSendAppFeedback_Click(object sender, RoutedEventArgs e)
         {
-            _ShowFeedbackPopup(FeedbackArea.APP_FEEDBACK, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.DoSomethingElse, btnSendFeedbackOk);
         }
 
         private void btnNavBarFeedbackClick(object sender, RoutedEventArgs e)
         {
-            _ShowFeedbackPopup(FeedbackArea.BUILD_FEEDBACK, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.BrowseFolders, btnSendFeedbackOk);
         }
 
         private void btnListFeedbackClick(object sender, RoutedEventArgs e)
         {
-            _ShowFeedbackPopup(FeedbackArea.APP_FEEDBACK, btnSendFeedbackOk);
+            _ShowFeedbackPopup(FeedbackArea.DoSomethingElse, btnSendFeedbackOk);
         }
 
         protected override BusyIndicator busyIndicator

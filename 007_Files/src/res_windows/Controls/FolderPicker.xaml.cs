@@ -66,7 +66,7 @@ namespace FileManager.Controls
 
 		public async void AsyncPopulateWithRootItems()
 		{
-			await _controller.AsyncPopulateWithRootItems(_navigationScheduler);
+			await _controller.AsyncPopulateWithRootItems(_navigationScheduler, System.Threading.CancellationToken.None);
 			_parentFolderList.Clear();
 			Navbar.SetParentFolders(_parentFolderList);
 			btnStart.IsEnabled = false;

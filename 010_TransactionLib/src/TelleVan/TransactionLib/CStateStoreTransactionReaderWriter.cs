@@ -31,8 +31,8 @@ namespace Transactions
             _RunOnStateStoreScheduler(() =>
             {
                 _CleanUpTransactionsFromStorage();
-                uint transState;
-                if (_stateGroupStore.ReadUInt32("TransactionsWritten", out transState))
+                uint transState = 0;
+                if (_stateGroupStore.ReadUInt32("TransactionsWritten", ref transState))
                 {
                     if (transState == (uint)TransactionWriteState.Written)
                     {
@@ -70,7 +70,7 @@ namespace Transactions
                         {
                             IStateGroupStore subState = _listGroupStore.GetStateGroupStore(_currentTrascationIndex.ToString());
                             string key = "";
-                            if (!subState.ReadString("Id", out key))
+                            if (!subState.ReadString("Id", ref key))
                             {
                                 _CleanUpTransactionsFromStorage();
                                 throw new InvalidOperationException(Localization.LocalizationManager.GetString("FailedOperationMessageBody"));
@@ -110,7 +110,7 @@ namespace Transactions
 
         public Task RemoveTransactionRecordData(TransactionRecordData data)
         {
-            return _RunOnStateStoreScheduler(() => { return _listGroupStore.DeleteSubState(data.Id, TaskScheduler.Default); }).Unwrap();
+            return _RunOnStateStoreScheduler(() => { return _listGroupStore.DeleteSubState(data.Id, TaskScheduler.Default, System.Threading.CancellationToken.None); }).Unwrap();
         }
 
         public Task EndTransactionsWrite()
@@ -146,7 +146,7 @@ namespace Transactions
 
         private void _CleanUpTransactionsFromStorage()
         {
-            _listGroupStore.Delete(TaskScheduler.Default).Wait();
+            _listGroupStore.Delete(TaskScheduler.Default, System.Threading.CancellationToken.None).Wait();
             _listGroupStore = _stateGroupStore.GetStateGroupStore("List");
             _totalTransactionOnStorage = 0;
             _currentTrascationIndex = 0;

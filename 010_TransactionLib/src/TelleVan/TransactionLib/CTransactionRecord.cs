@@ -11,7 +11,7 @@ namespace Transactions
 
         public CTransactionRecord()
         {
-            _transStatus = TransactionStatus.Pending;
+            _transStatus = TransactionStatus.NotStarted;
         }
 
         public String GetId()

@@ -10,7 +10,7 @@ namespace Transactions
 
         public ITransactionReaderWriter CreateTransactionReaderWriterOnStateStore(TaskScheduler scheduler, IStateStore stateStore)
         {
-            IStateGroupStore stateGroupStore = stateStore.GetStateGroupStore(STATE_TYPE.ePersist, "Transactions");
+            IStateGroupStore stateGroupStore = stateStore.GetStateGroupStore(STATE_TYPE.PERSISTENT, "Transactions");
             return new CStateStoreTransactionReaderWriter(scheduler, stateGroupStore);
         }
 

@@ -12,6 +12,8 @@ namespace ComponentInterfaces.UI
         CopyTo      = 0x8,
         MoveTo      = 0x10,
         Properties  = 0x20,
+        ShowFileDetails = 0x40,
+        ShowFolderContents = 0x80,
         All         = 0xFF
     }
 }

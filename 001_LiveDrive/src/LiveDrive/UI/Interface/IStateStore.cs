@@ -8,9 +8,9 @@ namespace UI
 {
     public enum STATE_TYPE
     {
-        ST_TEMP,
-        ST_LOCAL,
-        ST_ROAMING
+        TEMPORARY,
+        PERSISTENT,
+        ROAMING
     }
 
     public interface IStateGroupStore

@@ -32,7 +32,7 @@ namespace FileManager.Controls
             UI.CUIFactory uiFactory = new UI.CUIFactory();
             _controller = uiFactory.CreateFeedbackController();
             this.feedbacklv.ItemsSource = _feebackItems;
-            this._feedbackArea = FeedbackArea.Unknown;
+            this._feedbackArea = FeedbackArea.None;
             this.CheckSendLogs.IsEnabled = true;
         }
 
@@ -115,22 +115,22 @@ namespace FileManager.Controls
             this._actionStarted = null;
             this._actionCompleted = null;
             this._feebackItems.Clear();
-            this._feedbackArea = FeedbackArea.Unknown;
+            this._feedbackArea = FeedbackArea.None;
         }
 
         private void FeedbackOpened(object sender, object e)
         {
             switch (_feedbackArea)
             {
-                case FeedbackArea.Launch:
+                case FeedbackArea.launchFile:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitleBeta");
                     FeedbackAreaCombo.SelectedItem = this.launchFile;
                     break;
-                case FeedbackArea.Browse:
+                case FeedbackArea.BrowseFolders:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitleBeta");
                     FeedbackAreaCombo.SelectedItem = this.BrowseFolders;
                     break;
-                case FeedbackArea.Copy:
+                case FeedbackArea.CopyMove:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitleBeta");
                     FeedbackAreaCombo.SelectedItem = this.CopyMove;
                     break;
@@ -138,7 +138,7 @@ namespace FileManager.Controls
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitleBeta");
                     FeedbackAreaCombo.SelectedItem = this.ShareContent;
                     break;
-                case FeedbackArea.Deletion:
+                case FeedbackArea.DeleteRename:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitleBeta");
                     FeedbackAreaCombo.SelectedItem = this.DeleteRename;
                     break;
@@ -146,11 +146,11 @@ namespace FileManager.Controls
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitle");
                     FeedbackAreaCombo.SelectedItem = this.Search;
                     break;
-                case FeedbackArea.General:
+                case FeedbackArea.DoSomethingElse:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitle");
                     FeedbackAreaCombo.SelectedItem = this.DoSomethingElse;
                     break;
-                case FeedbackArea.Unknown:
+                case FeedbackArea.None:
                     FeddbackTitle.Text = LocalizationManager.GetString("FeedbackTitle");
                     break;
                 default:

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using StorageElements;
 using System.Collections;
 using StorageElements.Phone;
-using Controls;
+using FileManager.Controls;
 using Transactions;
 
 namespace UI
@@ -307,8 +307,8 @@ namespace UI
         private bool _IsTransactionAllowed(StorageElements.StorageType srcType, StorageElements.StorageType destType)
         {
             if (srcType == destType ||
-                (srcType == StorageElements.StorageType.MediaStoreType && destType == StorageElements.StorageType.WP8StoreType) ||
-                (srcType == StorageElements.StorageType.WP8StoreType && destType == StorageElements.StorageType.MediaStoreType))
+                (srcType == StorageElements.StorageType.Phone && destType == StorageElements.StorageType.Phone) ||
+                (srcType == StorageElements.StorageType.Phone && destType == StorageElements.StorageType.Phone))
             {
                 return true;
             }

@@ -1,5 +1,5 @@
 using ComponentInterfaces.UI;
-using Controls;
+using FileManager.Controls;
 using System;
 using System.Collections.Generic;
 using System.Text;

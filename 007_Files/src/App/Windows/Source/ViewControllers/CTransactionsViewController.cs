@@ -454,7 +454,7 @@ namespace UI
                                 LoggerEventSource.Log.Verbose("Cancel for error dialog, cancelling transactions");
                                 return;
                             }
-                            else if ((fat & FileActionType.IgnoreAll) != 0)
+                            else if ((fat & FileActionType.ApplyToAll) != 0)
                             {
                                 
                                 if (!_transDecisionMap.ContainsKey(errorCode))

@@ -8,6 +8,7 @@ namespace UI
         ItemCount = 4,
         ItemSize = 8,
         DateModified = 16,
+        NameAndDate = ExplorerItemRefreshType.Name | ExplorerItemRefreshType.DateModified,
         All = ExplorerItemRefreshType.ItemCount | ExplorerItemRefreshType.ItemSize | ExplorerItemRefreshType.Name | ExplorerItemRefreshType.Thumbnail | ExplorerItemRefreshType.DateModified
     }   
 }

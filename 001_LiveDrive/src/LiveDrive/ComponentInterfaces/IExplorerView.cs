@@ -1,0 +1,6 @@
+namespace ComponentInterfaces.UI
+{
+   public interface IExplorerView : IFileOperationsView, ITransactionHandlerView
+   {
+   }
+}

@@ -1,0 +1,6 @@
+namespace ComponentInterfaces.UI
+{
+   public interface IFolderPickerView : IBaseView, IPageViewOverlay
+   {
+   }
+}
