@@ -5,7 +5,6 @@ using StorageElements;
 using Transactions;
 using Share;
 using ComponentInterfaces.UI;
-using Windows.Phone.UI.Input;
 using System.Collections.Concurrent;
 
 namespace ComponentInterfaces.UI

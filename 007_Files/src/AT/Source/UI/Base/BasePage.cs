@@ -11,7 +11,6 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Windows.ApplicationModel.Resources.Core;
-using Windows.Phone.UI.Input;
 using Windows.UI.Core;
 using Windows.UI.Input;
 using Windows.UI.Popups;
