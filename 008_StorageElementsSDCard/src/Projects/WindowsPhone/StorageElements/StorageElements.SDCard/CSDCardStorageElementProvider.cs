@@ -107,7 +107,7 @@ namespace StorageElements.SDCard
                 ulong totalBytes = 0, freeBytes = 0;
                 CStorageFactory.GetDiskSpaceInfo(rootItemPath, out totalBytes, out freeBytes);
 
-                return new Tuple<ulong, ulong>(freeBytes, totalBytes);
+                return new Tuple<ulong, ulong>(totalBytes, freeBytes);
             }, ct, TaskCreationOptions.AttachedToParent, scheduler);
         }
 
@@ -162,7 +162,7 @@ namespace StorageElements.SDCard
 
         bool _IsRootDrive(string path)
         {
-            return path[1] == ':' && path.Length == 2;
+            return path.Length == 2 && path[1] == ':';
         }
 
         string _GetDriveName(int totalCount, ulong count)
