@@ -30,17 +30,18 @@ namespace files
 		{
 
 			mydocument = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-			targetdir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\medit";
+			targetdir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "medit");
 
 			if (!System.IO.Directory.Exists(Conversions.ToString(targetdir))) {
 				FileSystem.MkDir(Conversions.ToString(targetdir));
-				FileSystem.MkDir(Conversions.ToString(Operators.ConcatenateObject(targetdir, "\\春")));
-				FileSystem.MkDir(Conversions.ToString(Operators.ConcatenateObject(targetdir, "\\夏")));
-				FileSystem.MkDir(Conversions.ToString(Operators.ConcatenateObject(targetdir, "\\秋")));
-				FileSystem.MkDir(Conversions.ToString(Operators.ConcatenateObject(targetdir, "\\冬")));
+				FileSystem.MkDir(Path.Combine(Conversions.ToString(targetdir), "春"));
+				FileSystem.MkDir(Path.Combine(Conversions.ToString(targetdir), "夏"));
+				FileSystem.MkDir(Path.Combine(Conversions.ToString(targetdir), "秋"));
+				FileSystem.MkDir(Path.Combine(Conversions.ToString(targetdir), "冬"));
 			}
 			string a = Conversions.ToString(targetdir);
 			TreeView1.ShowNodeToolTips = true;
+			TreeView1.PathSeparator = Path.DirectorySeparatorChar.ToString();
 			TreeView1.BeginUpdate();
 			TreeView1.Nodes.Clear();
 			uhoho(Conversions.ToString(targetdir), (TreeNode)NewLateBinding.LateGet(TreeView1.Nodes, null, "Add", new object[] {
@@ -60,7 +61,7 @@ namespace files
 			System.Xml.XmlElement rootElement;
 			var doc = new System.Xml.XmlDocument();
 			doc.XmlResolver = null;
-			doc.Load(Application.StartupPath + "\\medit.xml");
+			doc.Load(Path.Combine(Application.StartupPath, "medit.xml"));
 			rootElement = doc.DocumentElement;
 			ftp.ftpuri = Conversions.ToString(getitem(rootElement, "ftpuri"));
 			ftp.userid = Conversions.ToString(getitem(rootElement, "userid"));
@@ -198,7 +199,7 @@ namespace files
 			int sl, i, si;
 			sl = TextBox1.SelectionStart;
 			i = TextBox1.GetLineFromCharIndex(sl);
-			int ld = TextBox1.GetFirstCharIndexFromLine(i + 1);
+			int ld = TextBox1.Text.IndexOf('\n', j);
 			int l;
 			string a;
 			object f;
@@ -232,7 +233,7 @@ namespace files
 			int sl, i, si;
 			sl = TextBox1.SelectionStart;
 			i = TextBox1.GetLineFromCharIndex(sl);
-			int ld = TextBox1.GetFirstCharIndexFromLine(i + 1);
+			int ld = TextBox1.Text.IndexOf('\n', j);
 			int l;
 			string a;
 			object w, k;
@@ -362,7 +363,7 @@ namespace files
 			int sl, i, si;
 			sl = TextBox1.SelectionStart;
 			i = TextBox1.GetLineFromCharIndex(sl);
-			int ld = TextBox1.GetFirstCharIndexFromLine(i + 1);
+			int ld = TextBox1.Text.IndexOf('\n', j);
 			int l;
 			if (ld == -1)
 				l = TextBox1.TextLength - j;
