@@ -49,16 +49,22 @@ namespace medit.Tests
 				WorkingDirectory = folder
 			};
 			start.EnvironmentVariables["HOME"] = home;
-			using (var process = Process.Start(start))
+			try
 			{
-				var output = process.StandardOutput.ReadToEndAsync();
-				var error = process.StandardError.ReadToEndAsync();
-				bool exited = process.WaitForExit(60000);
-				if (!exited)
-					process.Kill();
-				Assert.True(exited && process.ExitCode == 0, (exited ? "" : "timed out\n") + output.Result + error.Result);
+				using (var process = Process.Start(start))
+				{
+					var output = process.StandardOutput.ReadToEndAsync();
+					var error = process.StandardError.ReadToEndAsync();
+					bool exited = process.WaitForExit(60000);
+					if (!exited)
+						process.Kill();
+					Assert.True(exited && process.ExitCode == 0, (exited ? "" : "timed out\n") + output.Result + error.Result);
+				}
 			}
-			Directory.Delete(home, true);
+			finally
+			{
+				Directory.Delete(home, true);
+			}
 		}
 	}
 
