@@ -124,6 +124,8 @@ namespace UI
             if (element is IStorageFileElement)
             {
                 options |= ItemContextMenuOption.Share;
+                options |= ItemContextMenuOption.CopyTo;
+                options |= ItemContextMenuOption.MoveTo;
                 options |= ItemContextMenuOption.ShowFileDetails;
             }
             else

@@ -76,7 +76,7 @@ namespace Share.Storage
                             IStorageElementContainer containerItem = prevTask.Result;
                             CStorageElementContainer tempContainer = containerItem as CStorageElementContainer;
 
-                            tempContainer.GetChildAsyncHelper(tempContainer.GetStorageItem(), sortInfo: ItemSortInfo.None,
+                            return tempContainer.GetChildAsyncHelper(tempContainer.GetStorageItem(), sortInfo: ItemSortInfo.None,
                                 getOnlyFiles: false, maxItemToRetrive: StorageElementConstants.cMaxItemsToRetrive, ct: ct, getFunc: 
                                 (CStorageFolder inputFolder, IStorageSearchContext inputContext, uint uMax, out CStorageList storageList) =>
                                 {
@@ -100,7 +100,7 @@ namespace Share.Storage
                                             }, ct, TaskCreationOptions.AttachedToParent, uiScheduler);
                                     });
 
-                        }, ct, TaskContinuationOptions.AttachedToParent, scheduler);
+                        }, ct, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
 
                     taskList.Add(task1);
                 }
