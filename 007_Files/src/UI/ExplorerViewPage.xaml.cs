@@ -78,6 +78,10 @@ namespace UI
 
             this.Unloaded += ExplorerViewPage_Unloaded;
             this.Loaded += ExplorerViewPage_Loaded;
+
+            _controller = new CUIFactory().CreateMainViewController();
+            _controller.SetCurrentView(this);
+            _controller.SetShareHandler(new Share.Storage.ShareFactory().CreateShareHandler(this));
         }
 
         /// <summary>

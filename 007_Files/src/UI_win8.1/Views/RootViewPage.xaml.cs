@@ -25,7 +25,8 @@ namespace UI
 
         public RootViewPage()
         {
-
+            _controller = new CUIFactory().CreateRootViewController();
+            _controller.SetCurrentView(this);
         }
 
         #region Action To Perform any required UI updates prior to scanning items
