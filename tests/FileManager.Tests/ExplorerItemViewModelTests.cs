@@ -45,6 +45,9 @@ namespace FileManager.Tests
         {
             var container = await _phone.GetStorageContainerFromId(Path.Combine(_root, relativePath), TaskScheduler.Default, CancellationToken.None);
             var elements = await container.GetItemsAsync(ItemSortInfo.None, true, null, TaskScheduler.Default, CancellationToken.None);
+
+            // The pages create the view models on the UI thread, whose synchronization context they update the properties on.
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             return new ObservableCollection<ExploreritemViewModel>(
                 elements.Select(element => new ExploreritemViewModel(element, TaskScheduler.Default, _phone)));
         }
