@@ -41,7 +41,6 @@ namespace Transactions
                     if (_currentTrascationIndex < _transRecordDataList.Count)
                     {
                         dataEntry = _transRecordDataList[_currentTrascationIndex++];
-                        dataEntry.Id = _currentTrascationIndex.ToString();
                     }
                     return dataEntry;
                 });
@@ -51,6 +50,7 @@ namespace Transactions
         {
             return _RunOnSequentialScheduler(() =>
             {
+                data.Id = _transRecordDataList.Count.ToString();
                 _transRecordDataList.Add(data);
                 return;
             });
@@ -60,7 +60,12 @@ namespace Transactions
         {
             return _RunOnSequentialScheduler(() =>
                 {
-                    _transRecordDataList.Remove(data);
+                    int index = _transRecordDataList.IndexOf(data);
+                    if (_transRecordDataList.Remove(data) && index < _currentTrascationIndex)
+                    {
+                        // the records handed out before it move up by one
+                        _currentTrascationIndex--;
+                    }
                     return;
                 });
         }

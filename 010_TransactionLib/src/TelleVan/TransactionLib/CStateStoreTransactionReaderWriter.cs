@@ -30,14 +30,13 @@ namespace Transactions
 
             _RunOnStateStoreScheduler(() =>
             {
-                _CleanUpTransactionsFromStorage();
                 uint transState = 0;
                 if (_stateGroupStore.ReadUInt32("TransactionsWritten", ref transState))
                 {
                     if (transState == (uint)TransactionWriteState.Written)
                     {
                         _transWriteState = TransactionWriteState.Written;
-                        _totalTransactionOnStorage = (ulong)_stateGroupStore.QuerySubStates().Count;
+                        _totalTransactionOnStorage = (ulong)_listGroupStore.QuerySubStates().Count;
                     }
                     else if (transState == (uint)TransactionWriteState.Writing)
                     {

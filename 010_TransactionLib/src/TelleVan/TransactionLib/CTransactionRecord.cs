@@ -89,6 +89,7 @@ namespace Transactions
                 TransactionRecordData recordData = new TransactionRecordData();
                 recordData.data = new Dictionary<object, object>();
 
+                recordData.Id = _id;
                 recordData.data.Add("SrcProviderId", _srcProviderId);
                 recordData.data.Add("SrcStorageElementId", _srcStorageElementId);
                 recordData.data.Add("DestProviderId", _destProviderId);

@@ -269,20 +269,20 @@ namespace UI
         {
             const string cstrSeperator = @"\";
 
-            return StorageFolder.GetFolderFromPathAsync(_rootFolder.Path + _strStatepath).AsTask(token).
+            return StorageFolder.GetFolderFromPathAsync(_rootFolder.Path + cstrSeperator + _strStatepath).AsTask(token).
                 ContinueWith<Task<StorageFile>>((prevTask) =>
                 {
                     IStorageFolder sf = _rootFolder;
                     try
                     {
-                        StorageFolder s = prevTask.Result;
+                        sf = prevTask.Result;
                     }
                     catch (Exception)
                     {
-                        string[] arrslit = strValue.Split(cstrSeperator.ToCharArray());
+                        string[] arrslit = _strStatepath.Split(cstrSeperator.ToCharArray());
                         foreach (var item in arrslit)
                         {
-                            var tsf = sf.CreateFolderAsync(item).AsTask(token);
+                            var tsf = sf.CreateFolderAsync(item, CreationCollisionOption.OpenIfExists).AsTask(token);
                             tsf.Wait();
                             sf = tsf.Result;
                         }
