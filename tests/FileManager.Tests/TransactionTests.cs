@@ -30,6 +30,7 @@ namespace FileManager.Tests
         readonly ITransactionReaderWriter _store;
         readonly List<string> _completed = new List<string>();
         readonly List<int> _errors = new List<int>();
+        readonly List<bool> _forceShows = new List<bool>();
 
         public TransactionTests()
         {
@@ -69,9 +70,9 @@ namespace FileManager.Tests
 
         /// <summary>
         /// Writes the records as the controller's _HandleDataAction does, then runs them through the handler on the
-        /// pages' transaction scheduler; the error dialog is answered with the given choice.
+        /// pages' transaction scheduler; the error dialog is answered with the user's choice.
         /// </summary>
-        async Task _Run(IEnumerable<ITransactionRecord> records, FileActionType answer = FileActionType.Cancel)
+        async Task _Run(IEnumerable<ITransactionRecord> records, Func<FileActionType> answer = null)
         {
             await _store.BeginTransactionsWrite();
             foreach (ITransactionRecord record in records)
@@ -87,7 +88,8 @@ namespace FileManager.Tests
                 (record, e, forceShow, respond) =>
                 {
                     _errors.Add(e.GetBaseException().HResult);
-                    respond(e.GetBaseException().HResult, answer);
+                    _forceShows.Add(forceShow);
+                    respond(e.GetBaseException().HResult, answer());
                 });
             await handler.ExecuteTransactions();
         }
@@ -140,11 +142,31 @@ namespace FileManager.Tests
             var dest = _Folder("Music");
             string clash = _MakeFile("Music/a.txt", 1);
 
-            await _Run(_generator.GenerateCopyTransactions(item, dest), answer);
+            await _Run(_generator.GenerateCopyTransactions(item, dest), () => answer);
 
             Assert.Equal(new[] { ViewHelpersStatics.ItemExistsExceptionHR }, _errors);
             Assert.Equal(expectedLength, new FileInfo(clash).Length);
             Assert.True(File.Exists(item.ElementId));
+        }
+
+        [Fact]
+        public async Task RetryRunsTheRecordAgainAndForcesTheDialogOnceTheSameErrorRepeats()
+        {
+            var item = _File("Documents/a.txt", 5);
+            var dest = _Folder("Music");
+            string clash = _MakeFile("Music/a.txt", 1);
+
+            await _Run(_generator.GenerateCopyTransactions(item, dest), () =>
+            {
+                if (_errors.Count == 3)
+                {
+                    File.Delete(clash);
+                }
+                return FileActionType.Retry;
+            });
+
+            Assert.Equal(new[] { false, false, true }, _forceShows);
+            Assert.Equal(5, new FileInfo(clash).Length);
         }
 
         [Fact]
@@ -154,7 +176,7 @@ namespace FileManager.Tests
             var dest = _Folder("Music");
             _MakeFile("Music/a.txt");
 
-            Task run = _Run(items.SelectMany(i => _generator.GenerateCopyTransactions(i, dest)), FileActionType.Cancel);
+            Task run = _Run(items.SelectMany(i => _generator.GenerateCopyTransactions(i, dest)), () => FileActionType.Cancel);
             await Record.ExceptionAsync(() => run);
 
             Assert.True(ViewHelpersStatics.IsTaskCancelled(run));
