@@ -9,7 +9,11 @@ using UI;
 using FileManager.Helpers;
 
 namespace FileManager.Controls {
-	internal class ExplorerItemControl : UserControl {
+	internal partial class ExplorerItemControl : UserControl {
+
+		public ExplorerItemControl() {
+			this.InitializeComponent();
+		}
 
 		#region User visible properties
 		public bool IsItemPropertyEnabled { get; set; }
