@@ -10,6 +10,14 @@ namespace FileManager.Controls
     /// </summary>
     internal class ExplorerListView : ListView
     {
+        /// <summary>
+        /// Initializes a new instance; the item template selector is attached once loaded
+        /// </summary>
+        public ExplorerListView()
+        {
+            Loaded += ExplorerListView_Loaded;
+        }
+
         #region Private Method
         /// <summary>
         /// loaded method for ListView control

@@ -38,7 +38,6 @@ namespace UI
         private bool _fInitialized = false;
         private bool _fCancelOperationOnBack = false;
         private bool _fNavigationComplete = false;
-        private FileManager.Controls.BusyIndicator _BusyIndicator;
 
         private RenameUIControl _renameControl;
 
@@ -79,6 +78,10 @@ namespace UI
         public ExplorerViewPage()
         {
             this.InitializeComponent();
+            lvExplorer.ItemsSource = _explorerItems;
+            lvExplorer.SelectionChanged += lvExplorer_SelectionChanged;
+            Navbar.RootClicked += Navbar_RootClicked;
+            Navbar.FolderClicked += Navbar_FolderClicked;
 
             this.Unloaded += ExplorerViewPage_Unloaded;
             this.Loaded += ExplorerViewPage_Loaded;
@@ -113,6 +116,7 @@ namespace UI
             String itemToBringInView = ParameterList.ItemToBringInView;
 
             _controller.InitializeTransactionHandlers(navigationParams.TransactionGenerator, navigationParams.TransactionsReaderWriterr);
+            _UpdateToken();
             Task taskOpen = _controller.AsyncOpen(destinationFolder, _navigationScheduler);
             
             taskOpen.ContinueWith(
@@ -125,7 +129,7 @@ namespace UI
                 {
                     if (itemToBringInView != null)
                     {
-                        ExploreritemViewModel itemInView = _explorerItems.First(viewmodel => viewmodel.GetItemId().Equals(itemToBringInView));
+                        ExploreritemViewModel itemInView = _explorerItems.FirstOrDefault(viewmodel => viewmodel.GetItemId().Equals(itemToBringInView));
 
                         if (null != itemInView)
                         {
@@ -807,10 +811,13 @@ namespace UI
                {
                    AddItemsToView(Enumerable.Repeat<StorageElements.IStorageElementContainer>(prevTask.Result, 1));
 
-                   ExploreritemViewModel createdItem = _explorerItems.First(viewmodel => viewmodel.ItemText.Equals(strNewName));
-                   //Async call. Make sure listview is refereshed.
-                   lvExplorer.UpdateLayout();
-                   lvExplorer.ScrollIntoView(createdItem);
+                   ExploreritemViewModel createdItem = _explorerItems.FirstOrDefault(viewmodel => viewmodel.ItemText.Equals(strNewName.Trim()));
+                   if (null != createdItem)
+                   {
+                       //Async call. Make sure listview is refereshed.
+                       lvExplorer.UpdateLayout();
+                       lvExplorer.ScrollIntoView(createdItem);
+                   }
                }, _cts.Token, TaskContinuationOptions.OnlyOnRanToCompletion,
                TaskScheduler.FromCurrentSynchronizationContext());
 
@@ -900,7 +907,7 @@ namespace UI
                             return null;
                         }
 
-                        return explorerItems.First(item => item.ItemText == container.Name);
+                        return explorerItems.FirstOrDefault(item => item.ItemText == container.Name);
                     }
                 ); 
             btnCopy_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.Folderlist_CopyFailed, btnSendFeedbackOk));
@@ -916,7 +923,7 @@ namespace UI
                         {
                             return null;
                         }
-                        return explorerItems.First(item => item.ItemText == container.Name);
+                        return explorerItems.FirstOrDefault(item => item.ItemText == container.Name);
                     }
                 );
             btnMove_Click(sender, CreatedOrFindFolder, ()=>_ShowFeedbackPopup(FeedbackArea.Folderlist_CopyFailed, btnSendFeedbackOk));

@@ -65,7 +65,7 @@ namespace UI
                 //If the backstack item is an Explorer View and the pagetype is not Root
                 if (entry.SourcePageType == typeof (ExplorerViewPage) && parameters.Parameter != null)
                 {
-                    StorageElementInfo info = (StorageElementInfo) parameters.Parameter;
+                    StorageElementInfo info = ((NavigationData) parameters.Parameter).DestinationItemInfo;
                     if(info.IsContainer) 
                     {
                         try

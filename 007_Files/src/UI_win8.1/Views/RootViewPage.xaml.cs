@@ -22,11 +22,14 @@ namespace UI
         IRootViewController _controller;
         NavigationParams navigationParams;
         bool _fInitialized;
-        FileManager.Controls.BusyIndicator _BusyIndicator;
 
         public RootViewPage()
         {
+            this.InitializeComponent();
+            lvExplorer.ItemsSource = _explorerItems;
 
+            this.Unloaded += RootViewPage_Unloaded;
+            this.Loaded += RootViewPage_Loaded;
         }
 
         #region Action To Perform any required UI updates prior to scanning items

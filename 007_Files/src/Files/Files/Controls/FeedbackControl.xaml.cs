@@ -40,7 +40,10 @@ namespace FileManager.Controls
         public void Stop()
         {
             this.FeedbackPopup.IsOpen = false;
-            this._actionCompleted();
+            if (this._actionCompleted != null)
+            {
+                this._actionCompleted();
+            }
             this._ClearState();
         }
         public bool IsOpen()

@@ -30,7 +30,7 @@ namespace UI
 	{
 		protected ObservableCollection<ExploreritemViewModel> _explorerItems = new ObservableCollection<ExploreritemViewModel>();
 		protected ExploreritemViewModel _vmItemHolded;
-		protected FileManager.PageOverlayManager _overlayManager;
+		protected FileManager.PageOverlayManager _overlayManager = new FileManager.PageOverlayManager();
 		#region protected Controls
 
 		protected FileManager.Controls.BusyIndicator _restoreViewIndicator;
@@ -80,7 +80,7 @@ namespace UI
 
 		FolderPicker _folderPicker;
 
-		BusyIndicator _BusyIndicator;
+		protected BusyIndicator _BusyIndicator;
 
 		#endregion protected Controls
 
@@ -342,7 +342,6 @@ namespace UI
 
             var itemHolded = _vmItemHolded;
 			var srcElementsList = _GetItemsToOperate(sender, itemHolded);
-			var explorerItems = _explorerItems;
 
 			_HandleCopyMove(FolderPickerType.Move, srcElementsList.Count,
 				(controller, destContainer, scheduler) =>
@@ -352,7 +351,11 @@ namespace UI
 					Task t = controller.AsyncMove(srcElementsList, destContainer, scheduler, (itemId) => 
 					{
 						//refresh the UI, remove the item from UI after move it.
-							explorerItems.Remove(explorerItems.First(item => item.GetItemId() == itemId));
+						ExploreritemViewModel movedItem = _explorerItems.FirstOrDefault(item => item.GetItemId() == itemId);
+						if (movedItem != null)
+						{
+							_explorerItems.Remove(movedItem);
+						}
 						});
 
 					t.ContinueWith(prevTask => _SetListViewSelectionModeSingle(),
@@ -574,8 +577,6 @@ namespace UI
 					new UICommand(LocalizationManager.GetString("OkButtonLabel"),
 					new UICommandInvokedHandler((UICommand) =>
 					{
-						var explorerItems = _explorerItems;
-
 						LoggerEventSource.Log.TraceActionStart("Delete");
 
 						var srcElementsList = _GetItemsToOperate(sender, itemHolded);
@@ -585,7 +586,11 @@ namespace UI
 						Task t = controller.AsyncDelete(srcElementsList, _transactionScheduler, (string itemId) =>
 						{
 							//refresh the UI
-							explorerItems.Remove(_explorerItems.First(item => item.GetItemId() == itemId));
+							ExploreritemViewModel deletedItem = _explorerItems.FirstOrDefault(item => item.GetItemId() == itemId);
+							if (deletedItem != null)
+							{
+								_explorerItems.Remove(deletedItem);
+							}
 						});
                         t.ContinueWith(prevTask => _SetListViewSelectionModeSingle(),
                                                      CancellationToken.None,

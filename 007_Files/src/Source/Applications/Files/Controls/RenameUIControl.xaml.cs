@@ -91,6 +91,9 @@ namespace FileManager.Controls
 
         private void NewNameChanged(object sender, TextChangedEventArgs e)
         {
+            if (_actionAcceptAbility == null)
+                return;
+
             if (this.RenameNewNameText.Text.Length > 0)
             {
                 _actionAcceptAbility(true);
