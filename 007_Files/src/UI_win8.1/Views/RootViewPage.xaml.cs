@@ -88,7 +88,7 @@ namespace UI
             var clickedItem = e.ClickedItem as ExploreritemViewModel;
             if (clickedItem != null)
             {
-                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.File);
+                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.Folder);
                 try
                 {
                     _controller.MoveToExplorerView(storageElementInfo, null);
