@@ -21,10 +21,15 @@ namespace UI
         IRootViewController _controller;
         NavigationParams navigationParams;
         bool _fInitialized;
-        FileManager.Controls.BusyIndicator _BusyIndicator;
 
         public RootViewPage()
         {
+            this.InitializeComponent();
+            lvExplorer.ItemsSource = _explorerItems;
+
+            this.Unloaded += RootViewPage_Unloaded;
+            this.Loaded += RootViewPage_Loaded;
+
             _controller = new CUIFactory().CreateRootViewController();
             _controller.SetCurrentView(this);
         }
@@ -86,7 +91,7 @@ namespace UI
             var clickedItem = e.ClickedItem as ExploreritemViewModel;
             if (clickedItem != null)
             {
-                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.File);
+                StorageElementInfo storageElementInfo = new StorageElementInfo(clickedItem.GetItemId(), clickedItem.GetStorageType(), clickedItem.StorageItemType == StorageItemType.Folder);
                 try
                 {
                     _controller.MoveToExplorerView(storageElementInfo, null);
