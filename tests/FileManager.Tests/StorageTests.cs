@@ -14,7 +14,9 @@ using Xunit;
 namespace FileManager.Tests
 {
     /// <summary>
-    /// The storage layer on a temp folder that stands for the phone's public folders.
+    /// The storage layer on a temp folder that stands for the phone's public folders: the branches the controllers'
+    /// jobs rest on, and the storage calls of the jobs whose controller path reads its texts through the WinRT
+    /// ResourceLoader, which Linux lacks (create folder, rename).
     /// </summary>
     public class StorageTests : IDisposable
     {
@@ -55,13 +57,6 @@ namespace FileManager.Tests
             return _phone.GetStorageContainerFromId(Path.Combine(_root, relativePath), _scheduler, CancellationToken.None);
         }
 
-        static async Task<List<IList<T>>> _GetBatches<T>(Func<Action<IList<T>>, Task> getItems)
-        {
-            var batches = new List<IList<T>>();
-            await getItems(batch => batches.Add(batch.ToList()));
-            return batches;
-        }
-
         [Fact]
         public async Task RootsAreThePublicFoldersAndCantBeModified()
         {
@@ -77,28 +72,6 @@ namespace FileManager.Tests
             Assert.False(reopened.IsModificationAllowed());
             _MakeFolder("Music/Rock");
             Assert.True((await _Open("Music/Rock")).IsModificationAllowed());
-        }
-
-        [Theory]
-        [InlineData(12, new[] { 5, 5, 2 })]
-        [InlineData(10, new[] { 5, 5 })]
-        [InlineData(0, new[] { 0 })]
-        public async Task OpenFolderGivesItsItemsInBatches(int count, int[] batchSizes)
-        {
-            _MakeFolder("Documents");
-            for (int i = 0; i < count; i++)
-            {
-                if (i % 3 == 0) _MakeFolder("Documents/folder" + i); else _MakeFile("Documents/file" + i);
-            }
-            var container = await _Open("Documents");
-
-            var batches = await _GetBatches<IStorageElement>(cb => container.GetItemsAsync(ItemSortInfo.None, false, StorageElementConstants.cMaxItemsToRetrive, cb, _scheduler, CancellationToken.None));
-
-            Assert.Equal(batchSizes, batches.Select(b => b.Count));
-            var items = batches.SelectMany(b => b).ToList();
-            Assert.Equal(Enumerable.Range(0, count).Select(i => (i % 3 == 0 ? "folder" : "file") + i).OrderBy(n => n), items.Select(e => e.Name).OrderBy(n => n));
-            Assert.All(items, e => Assert.Equal(e.Name.StartsWith("folder"), e is IStorageElementContainer));
-            Assert.All(items, e => Assert.Equal(Path.Combine(_root, "Documents", e.Name), e.GetId()));
         }
 
         [Fact]
@@ -132,43 +105,6 @@ namespace FileManager.Tests
             Assert.Equal(new[] { "a.jpg", "c.doc", "b.txt" }, await sorted(ItemSortInfo.Size, true));
             Assert.Equal(new[] { "a.jpg", "c.doc", "b.txt" }, await sorted(ItemSortInfo.DateModified, false));
             Assert.Equal(new[] { "c.doc", "a.jpg", "b.txt" }, await sorted(ItemSortInfo.Type, true));
-        }
-
-        [Fact]
-        public async Task FolderPickerListsOnlyContainers()
-        {
-            _MakeFolder("Pictures/Camera");
-            _MakeFolder("Pictures/Saved");
-            _MakeFile("Pictures/a.jpg");
-            var container = await _Open("Pictures");
-
-            var batches = await _GetBatches<IStorageElementContainer>(cb => container.GetContainersAsync(ItemSortInfo.None, false, 5, cb, _scheduler, CancellationToken.None));
-
-            Assert.Equal(new[] { "Camera", "Saved" }, batches.SelectMany(b => b).Select(c => c.Name).OrderBy(n => n));
-        }
-
-        class CSearchResults : ISearchProgress
-        {
-            public List<IStorageElement> Found = new List<IStorageElement>();
-            public void ItemFound(IStorageElement element) { lock (Found) Found.Add(element); }
-            public void SearchComplete() { }
-        }
-
-        [Fact]
-        public async Task SearchFindsMatchingFilesInSubFolders()
-        {
-            _MakeFile("Documents/Report.docx");
-            _MakeFile("Documents/2014/q1/old-report.txt");
-            _MakeFile("Documents/2014/notes.txt");
-            _MakeFolder("Documents/reports");
-            var container = await _Open("Documents");
-            var results = new CSearchResults();
-
-            await container.FindMatchingFilesAsync("report", results, _scheduler, CancellationToken.None);
-
-            Assert.Equal(new[] { Path.Combine(_root, "Documents/2014/q1/old-report.txt"), Path.Combine(_root, "Documents/Report.docx") },
-                results.Found.Select(e => e.GetId()).OrderBy(id => id));
-            Assert.All(results.Found, e => Assert.IsAssignableFrom<IStorageFileElement>(e));
         }
 
         [Fact]
