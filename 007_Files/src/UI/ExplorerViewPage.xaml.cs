@@ -44,7 +44,7 @@ namespace UI
                 if (null == _renameControl)
                 {
                     _renameControl = new RenameUIControl();
-                    AutomationProperties.SetAutomationId(_renameControl, "FolderPicker");
+                    AutomationProperties.SetAutomationId(_renameControl, "RenameControl");
                     Grid.SetRowSpan(_renameControl, 2);
                     rootGrid.Children.Add(_renameControl);
                 }
@@ -75,6 +75,7 @@ namespace UI
         {
             this.InitializeComponent();
             lvExplorer.ItemsSource = _explorerItems;
+            _explorerItems.CollectionChanged += _explorerItems_CollectionChanged;
             lvExplorer.SelectionChanged += lvExplorer_SelectionChanged;
             Navbar.RootClicked += Navbar_RootClicked;
             Navbar.FolderClicked += Navbar_FolderClicked;
@@ -883,6 +884,7 @@ namespace UI
             ObservableCollection<ExploreritemViewModel> sortedResult = await explorerItems.SortExplorerItems(sortby, sortOrder, _cts.Token);
             //While we were async, the VM collection might have been changed?
             _explorerItems = sortedResult;
+            _explorerItems.CollectionChanged += _explorerItems_CollectionChanged;
 
             lvExplorer.ItemsSource = _explorerItems;
             #endregion
@@ -1000,9 +1002,9 @@ namespace UI
         {
             btnSendFeedbackOk.Visibility = Visibility.Visible;
             btnSendFeedbackCancel.Visibility = Visibility.Visible;
-            btnAbout.Visibility = Visibility.Visible;
 
             _HideAllExplorerViewAppBarButtons();
+            btnAbout.Visibility = Visibility.Visible;
         }
 
         public override void RestoreAppBar()
