@@ -26,6 +26,8 @@ namespace FileManager.Controls
 
             if (fAttachLogs)
             {
+                // The logs are kept in memory until flushed to the file
+                await ((App)Windows.UI.Xaml.Application.Current).FlushLogs();
                 StorageFile logFile = await ApplicationData.Current.LocalFolder.GetFileAsync(AppConstants.cs_LogFileName);
                 email.Attachments.Add(new EmailAttachment(logFile.Name, logFile));
             }
