@@ -5,8 +5,6 @@ namespace FileManager.ViewModels
 {
     abstract class BaseFeedbackItemVM
     {
-        public abstract override string ToString();
-
         public string ItemName{get;set;}
         public BaseFeedbackItemVM(string itemName)
         {
