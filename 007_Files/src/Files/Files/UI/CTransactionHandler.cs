@@ -306,9 +306,7 @@ namespace UI
 
         private bool _IsTransactionAllowed(StorageElements.StorageType srcType, StorageElements.StorageType destType)
         {
-            if (srcType == destType ||
-                (srcType == StorageElements.StorageType.Phone && destType == StorageElements.StorageType.Phone) ||
-                (srcType == StorageElements.StorageType.Phone && destType == StorageElements.StorageType.Phone))
+            if (srcType == destType)
             {
                 return true;
             }
