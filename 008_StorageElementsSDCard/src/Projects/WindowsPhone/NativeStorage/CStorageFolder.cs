@@ -9,7 +9,15 @@ namespace NativeStorage
     {
         internal CStorageFolder(string path)
         {
-            _path = (path.Length == 3 && path[1] == ':' && path[2] == '\\') ? path.Substring(0, 2) : path;
+            _path = _ToFolderId(path);
+        }
+
+        /// <summary>
+        /// The folder's id for its path: a drive root "D:\" is named "D:"; null stays null (the parent of a drive root).
+        /// </summary>
+        internal static string _ToFolderId(string path)
+        {
+            return (path != null && path.Length == 3 && path[1] == ':' && path[2] == '\\') ? path.Substring(0, 2) : path;
         }
 
         public string Path

@@ -51,7 +51,7 @@ namespace StorageElements.Phone
 
         public string ParentID
         {
-            get { return Path.GetDirectoryName(_file.Path); }
+            get { return CStorageFolder._ToFolderId(Path.GetDirectoryName(_file.Path)); }
         }
 
         public Task<UInt64> GetSizeAsync(IProgress<UInt32> progressHandler, TaskScheduler scheduler, CancellationToken ct)

@@ -61,7 +61,7 @@ namespace StorageElements.Phone
 
         public string ParentID
         {
-            get { return Path.GetDirectoryName(_folder.Path); }
+            get { return CStorageFolder._ToFolderId(Path.GetDirectoryName(_folder.Path)); }
         }
 
         public Task<UInt64> GetSizeAsync(IProgress<UInt32> progressHandler, TaskScheduler scheduler, CancellationToken ct)
