@@ -7,13 +7,5 @@ namespace StorageElements.Phone
     /// </summary>
     public class CDeleteNotSupportedException : Exception
     {
-        public CDeleteNotSupportedException()
-        {
-        }
-
-        public CDeleteNotSupportedException(string message)
-            : base(message)
-        {
-        }
     }
 }

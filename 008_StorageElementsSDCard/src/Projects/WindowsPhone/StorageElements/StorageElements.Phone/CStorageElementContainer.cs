@@ -34,11 +34,11 @@ namespace StorageElements.Phone
         /// as read for ItemSortInfo.None, else all sorted first. The task is attached to the task that calls it.
         /// </summary>
         public Task GetChildAsyncHelper(CStorageFolder folder, ItemSortInfo sortInfo, bool getOnlyFiles, uint maxItemToRetrive, CancellationToken ct,
-            GetFunc getFunc, Action<CStorageItem> getMoreCallback, bool fAscending = true)
+            GetFunc getFunc, Action<CStorageItem> getMoreCallback)
         {
             return Task.Factory.StartNew(() =>
             {
-                _GetChildren(folder, sortInfo, fAscending, getOnlyFiles, maxItemToRetrive, ct, getFunc, getMoreCallback);
+                _GetChildren(folder, sortInfo, true, getOnlyFiles, maxItemToRetrive, ct, getFunc, getMoreCallback);
             }, ct, TaskCreationOptions.AttachedToParent, TaskScheduler.Current);
         }
 
