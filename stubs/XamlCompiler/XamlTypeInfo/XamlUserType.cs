@@ -15,8 +15,6 @@ namespace FileManager.FileManager_XamlTypeInfo
         private readonly XamlTypeInfoProvider _provider;
         private readonly IXamlType _baseType;
         private readonly HashSet<string> _memberNames = new HashSet<string>();
-        private bool _isLocalType;
-        private bool _isReturnTypeStub;
 
         public XamlUserType(XamlTypeInfoProvider provider, string fullName, System.Type underlyingType, IXamlType baseType)
             : base(fullName, underlyingType)
@@ -34,22 +32,6 @@ namespace FileManager.FileManager_XamlTypeInfo
         /// Adds an item to an instance; set for the collection types.
         /// </summary>
         public AddToCollection CollectionAdd { get; set; }
-
-        /// <summary>
-        /// True for the types defined in this app.
-        /// </summary>
-        public bool IsLocalType
-        {
-            get { return _isLocalType; }
-        }
-
-        /// <summary>
-        /// True for the types that appear only as the type of a member.
-        /// </summary>
-        public bool IsReturnTypeStub
-        {
-            get { return _isReturnTypeStub; }
-        }
 
         public override IXamlType BaseType
         {
@@ -94,14 +76,18 @@ namespace FileManager.FileManager_XamlTypeInfo
             _memberNames.Add(shortName);
         }
 
+        /// <summary>
+        /// Marks a type defined in this app; the XAML framework reads nothing of it through IXamlType.
+        /// </summary>
         public void SetIsLocalType()
         {
-            _isLocalType = true;
         }
 
+        /// <summary>
+        /// Marks a type that appears only as the type of a member; the XAML framework reads nothing of it through IXamlType.
+        /// </summary>
         public void SetIsReturnTypeStub()
         {
-            _isReturnTypeStub = true;
         }
     }
 }
