@@ -150,7 +150,7 @@ namespace UI
             string[] Suffix = { LocalizationManager.GetString("Bytes"), LocalizationManager.GetString("KB"), LocalizationManager.GetString("MB"), LocalizationManager.GetString("GB"), LocalizationManager.GetString("TB") };
             int i;
             double dblSByte = bytes;
-            for (i = 0; bytes >= 1024 && i < Suffix.Length; i++, bytes /= 1024)
+            for (i = 0; bytes >= 1024 && i < Suffix.Length - 1; i++, bytes /= 1024)
             {
                 dblSByte = bytes / 1024.0;
             }

@@ -124,7 +124,7 @@ namespace UI
             var shareTask = getFileCounttask.ContinueWith((countTask) =>
                 {
                     // If the number of file items is less than the max limit then proceed with the share operation
-                    if (countTask.Result < cs_MaxShareItems)
+                    if (countTask.Result <= cs_MaxShareItems)
                     {
                         // Also show the progress UX
                         string shareStartText = LocalizationManager.GetString("SharingStartText");
