@@ -271,15 +271,21 @@ namespace medit.Tests
 			Assert.Equal("あ", box.Text);
 		}
 
+		/// <summary>A ListBox2 replace of the current line first: Mono keeps the replaced length selected after it.</summary>
 		public static void ListBox1InsertsLineAbove()
 		{
 			Form1 form = Open();
-			TextBox box = Edit(form, "一\r\n二", "二");
+			TextBox box = Edit(form, "見出し\r\n二行目\r\n三行目", "見出し");
+			var replace = Get<ListBox>(form, "ListBox2");
+			replace.SelectedIndex = 5;
+			DoubleClick(replace);
+			string replaced = Lines(replace, 3, 3).Replace("{1}", "見出し");
+			box.SelectionStart = box.Text.IndexOf("二");
 			var list = Get<ListBox>(form, "ListBox1");
 			list.SelectedIndex = 1;
 			Assert.Equal(list.Items[1], Get<Label>(form, "Label1").Text);
 			DoubleClick(list);
-			Assert.Equal("一\r\n" + list.Items[1] + "\r\n二", box.Text);
+			Assert.Equal(replaced + "\r\n" + list.Items[1] + "\r\n二行目\r\n三行目", box.Text);
 		}
 
 		public static void ListBox2FramesLineInBoxes()
@@ -306,23 +312,29 @@ namespace medit.Tests
 		public static void ListBox3ReplacesLine()
 		{
 			Form1 form = Open();
-			TextBox box = Edit(form, "見出し\r\n本文", "見出し");
+			TextBox box = Edit(form, "  見出し\r\n本文", "見出し");
 			var list = Get<ListBox>(form, "ListBox3");
 			list.SelectedIndex = 6;
 			Assert.Equal(Lines(list, 4, 4), Get<Label>(form, "Label1").Text);
 			DoubleClick(list);
-			Assert.Equal(Lines(list, 4, 4).Replace("{1}", "見出し") + "\r\n本文", box.Text);
+			Assert.Equal("  " + Lines(list, 4, 4).Replace("{1}", "見出し") + "\r\n本文", box.Text);
 		}
 
+		/// <summary>A ListBox3 replace of the current line first: Mono keeps the replaced length selected after it.</summary>
 		public static void ListBox4InsertsAtCaret()
 		{
 			Form1 form = Open();
-			TextBox box = Edit(form, "ab", "b");
+			TextBox box = Edit(form, "見出し\r\nab\r\n後", "見出し");
+			var replace = Get<ListBox>(form, "ListBox3");
+			replace.SelectedIndex = 4;
+			DoubleClick(replace);
+			string replaced = Lines(replace, 4, 4).Replace("{1}", "見出し");
+			box.SelectionStart = box.Text.IndexOf("ab") + 1;
 			var list = Get<ListBox>(form, "ListBox4");
 			list.SelectedIndex = 0;
 			Assert.Equal(list.Items[0], Get<Label>(form, "Label1").Text);
 			DoubleClick(list);
-			Assert.Equal("a" + list.Items[0] + "b", box.Text);
+			Assert.Equal(replaced + "\r\na" + list.Items[0] + "b\r\n後", box.Text);
 		}
 
 		public static void ListBox5InsertsBlockAbove()

@@ -182,6 +182,7 @@ namespace files
 			sl = TextBox1.SelectionStart;
 			i = TextBox1.GetLineFromCharIndex(sl);
 			this.TextBox1.SelectionStart = sl;
+			this.TextBox1.SelectionLength = 0;
 			TextBox1.SelectedText = Conversions.ToString(w);
 		}
 		private void insertline(object w)
@@ -191,6 +192,7 @@ namespace files
 			sl = TextBox1.SelectionStart;
 			i = TextBox1.GetLineFromCharIndex(sl);
 			this.TextBox1.SelectionStart = j;
+			this.TextBox1.SelectionLength = 0;
 			this.TextBox1.SelectedText = Conversions.ToString(Operators.ConcatenateObject(w, "\r\n"));
 		}
 		public void replaceline(object w)
@@ -209,6 +211,7 @@ namespace files
 				l = ld - j;
 			a = TextBox1.Text.Substring(j, l).Trim();
 			l = a.Length;
+			j = TextBox1.Text.IndexOf(a, j, StringComparison.Ordinal);
 			if (l > 0) {
 				f = NewLateBinding.LateGet(w, null, "Replace", new object[] {
 					"{1}",
