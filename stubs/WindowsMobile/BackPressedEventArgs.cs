@@ -1,6 +1,6 @@
 // Stand-in for Windows.Phone.UI.Input.BackPressedEventArgs of the Windows Mobile extension SDK,
 // which the Windows SDK projection does not hold. Only the member the File Manager calls.
-// Built only when not building on Windows.
+// Built on every OS (see FileManager.csproj).
 namespace Windows.Phone.UI.Input
 {
     public sealed class BackPressedEventArgs

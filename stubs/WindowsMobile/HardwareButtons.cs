@@ -1,6 +1,6 @@
 // Stand-in for Windows.Phone.UI.Input.HardwareButtons of the Windows Mobile extension SDK,
 // which the Windows SDK projection does not hold. Only the member the File Manager calls.
-// Built only when not building on Windows; nothing raises BackPressed here, as there is no phone back key.
+// Built on every OS (see FileManager.csproj); nothing raises BackPressed, as there is no phone back key.
 using System;
 
 namespace Windows.Phone.UI.Input

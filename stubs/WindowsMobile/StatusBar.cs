@@ -1,6 +1,6 @@
 // Stand-in for Windows.UI.ViewManagement.StatusBar and StatusBarProgressIndicator of the Windows Mobile
 // extension SDK, which the Windows SDK projection does not hold. Only the members the File Manager calls.
-// Built only when not building on Windows; there is no phone status bar here, so showing and hiding the indicator complete at once.
+// Built on every OS (see FileManager.csproj); there is no phone status bar, so showing and hiding the indicator complete at once.
 using System;
 using System.Threading.Tasks;
 using Windows.Foundation;
