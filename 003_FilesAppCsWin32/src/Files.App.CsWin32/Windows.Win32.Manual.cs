@@ -584,7 +584,8 @@ public static partial class PInvoke
                     throw new ArgumentNullException(nameof(hFile));
                 }
 
-                return ReadFile(__hFile, lpBufferLocal, (uint)lpBuffer.Length, null, null);
+                uint bytesRead = 0;
+                return ReadFile(__hFile, lpBufferLocal, (uint)lpBuffer.Length, &bytesRead, null);
             }
         }
         finally
