@@ -26,6 +26,7 @@ namespace FileManager.Controls {
 
 		private void ExplorerItemControl_Unloaded(object sender, RoutedEventArgs e) {
 			_oldDataContext?.ReleaseResources();
+			_oldDataContext = null;
 		}
 
 		private void ExplorerItemControl_DataContextChanged(FrameworkElement sender, DataContextChangedEventArgs args) {
