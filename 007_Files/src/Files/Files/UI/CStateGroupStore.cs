@@ -78,6 +78,17 @@ namespace UI
             {
                 taskResult = _stateFolder.DeleteAsync().AsTask(token);
             }
+            else
+            {
+                taskResult = StorageFolder.GetFolderFromPathAsync(GetStateFolderPath()).AsTask(token).ContinueWith((prevTask) =>
+                    {
+                        if (prevTask.Status != TaskStatus.RanToCompletion)
+                        {
+                            return Task.Run(() => { });
+                        }
+                        return prevTask.Result.DeleteAsync().AsTask(token);
+                    }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
+            }
             return taskResult;
         }
 
@@ -96,19 +107,18 @@ namespace UI
         {
             StringBuilder folderPath = new StringBuilder();
             _appSettingsContainer.DeleteContainer(strValue);
-            Task taskResult = Task.Run(() => { });
-            if (_stateFolder != null)
-            {
-                folderPath.Append(_stateFolder.Path);
-                folderPath.Append(@"\");
-                folderPath.Append(strValue);
-                taskResult = StorageFolder.GetFolderFromPathAsync(folderPath.ToString()).AsTask(token).ContinueWith((prevTask) => 
-                    { 
-                        StorageFolder folderToBeDeleted = prevTask.Result;
-                        return folderToBeDeleted.DeleteAsync().AsTask(token); 
-                    }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
-           }
-            return taskResult;
+            folderPath.Append(GetStateFolderPath());
+            folderPath.Append(@"\");
+            folderPath.Append(strValue);
+            return StorageFolder.GetFolderFromPathAsync(folderPath.ToString()).AsTask(token).ContinueWith((prevTask) => 
+                { 
+                    if (prevTask.Status != TaskStatus.RanToCompletion)
+                    {
+                        return Task.Run(() => { });
+                    }
+                    StorageFolder folderToBeDeleted = prevTask.Result;
+                    return folderToBeDeleted.DeleteAsync().AsTask(token); 
+                }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
         }
 
         public bool ReadInt32(string strValue, ref int nData)
@@ -288,7 +298,7 @@ namespace UI
                         }
                     }
                     _stateFolder = sf;
-                    return sf.CreateFileAsync(strValue).AsTask(token);
+                    return sf.CreateFileAsync(strValue, CreationCollisionOption.OpenIfExists).AsTask(token);
                 }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
         }
 
