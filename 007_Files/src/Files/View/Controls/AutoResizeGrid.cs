@@ -1,3 +1,4 @@
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.Graphics.Display;
 using Windows.UI.ViewManagement;
@@ -15,6 +16,23 @@ namespace FileManager.Controls
 
             ApplicationView av = ApplicationView.GetForCurrentView();
             av.VisibleBoundsChanged += AutoResizeGrid_VisibleBoundsChanged;
+
+            this.Loaded += AutoResizeGrid_Loaded;
+            this.Unloaded += AutoResizeGrid_Unloaded;
+        }
+
+        private void AutoResizeGrid_Loaded(object sender, RoutedEventArgs e)
+        {
+            AutoResizeGrid_Unloaded(sender, e);
+            DisplayInformation.GetForCurrentView().OrientationChanged += AutoResizeGrid_OrientationChanged;
+            ApplicationView.GetForCurrentView().VisibleBoundsChanged += AutoResizeGrid_VisibleBoundsChanged;
+            _ResizeGrid();
+        }
+
+        private void AutoResizeGrid_Unloaded(object sender, RoutedEventArgs e)
+        {
+            DisplayInformation.GetForCurrentView().OrientationChanged -= AutoResizeGrid_OrientationChanged;
+            ApplicationView.GetForCurrentView().VisibleBoundsChanged -= AutoResizeGrid_VisibleBoundsChanged;
         }
 
         void AutoResizeGrid_VisibleBoundsChanged(ApplicationView sender, object args)
