@@ -34,6 +34,7 @@ namespace UI
         private bool _fInitialized = false;
         private bool _fCancelOperationOnBack = false;
         private bool _fNavigationComplete = false;
+        private int _selectionAbilityVersion = 0;
 
         private RenameUIControl _renameControl;
 
@@ -260,6 +261,7 @@ namespace UI
 
         private void _SetZeroSelectionOptionsAbility()
         {
+            ++_selectionAbilityVersion;
             btnCopy.IsEnabled = false;
             btnMove.IsEnabled = false;
             btnDelete.IsEnabled = false;
@@ -286,7 +288,8 @@ namespace UI
 
             bool fIsAnyItemPresent = false;
 
-            IList<object> selectedItems = lvExplorer.SelectedItems;
+            int version = ++_selectionAbilityVersion;
+            IList<object> selectedItems = lvExplorer.SelectedItems.ToList();
 
             foreach (ExploreritemViewModel item in selectedItems)
             {
@@ -297,6 +300,11 @@ namespace UI
                     fIsAnyItemPresent = true;
                     break;
                 }
+            }
+
+            if (version != _selectionAbilityVersion)
+            {
+                return;
             }
 
             // set the ablity of delete button
