@@ -114,5 +114,19 @@ namespace FileManager.Tests
 
             Assert.Equal("gone.txt,small.txt,big.txt", _Names(bySize));
         }
+
+        [Fact]
+        public async Task ComputeSizesHidesTheProgressWhenAFolderIsGone()
+        {
+            _MakeFile("Documents/a.txt", 1, DateTime.Now);
+            _MakeFile("Documents/Gone/b.txt", 1, DateTime.Now);
+            var items = await _OpenItems("Documents");
+            Directory.Delete(Path.Combine(_root, "Documents/Gone"), true);
+            var view = new ViewControllerTests.CRecordingView();
+
+            await Assert.ThrowsAnyAsync<IOException>(() => CViewPageHelper.ComputeSizes(view, items, CancellationToken.None));
+
+            Assert.False(view.IsProgressShown);
+        }
     }
 }

@@ -38,9 +38,10 @@ namespace FileManager.Tests
         /// <summary>
         /// Stands for the pages (UWP only): records what a controller tells its view, in order.
         /// </summary>
-        class CRecordingView : IExplorerView, ISearchView, IFolderPickerView
+        internal class CRecordingView : IExplorerView, ISearchView, IFolderPickerView
         {
             public readonly List<string> Events = new List<string>();
+            public bool IsProgressShown;
             public readonly List<IStorageElement> Items = new List<IStorageElement>();
             readonly TaskScheduler _navigationScheduler = new LimitedConcurrencyLevelTaskScheduler(1, WorkItemPriority.Normal);
 
@@ -62,8 +63,8 @@ namespace FileManager.Tests
 
             public void ShowErrorMessage(string strErrorMessageTitle, string strErrorMessageBody) { }
             public void UpdateProgressControlText(string strProgressText) { }
-            public void ShowNonBlockingProgressIndicator(bool fCancelOperationOnBack) { }
-            public void HideNonBlockingProgressIndicator() { }
+            public void ShowNonBlockingProgressIndicator(bool fCancelOperationOnBack) { IsProgressShown = true; }
+            public void HideNonBlockingProgressIndicator() { IsProgressShown = false; }
             public void DismissProgressBar() { }
             public void DisableAsyncOperations(AsyncOperationType aot) { }
             public void EnableAsyncOperations(AsyncOperationType aot) { }

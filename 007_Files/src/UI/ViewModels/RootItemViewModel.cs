@@ -173,6 +173,11 @@ namespace UI
              {
                  isCancelled = true;
              }
+             finally
+             {
+                 view.HideNonBlockingProgressIndicator();
+                 view.EnableAsyncOperations(AsyncOperationType.ItemSize | AsyncOperationType.ListItemCount);
+             }
 
              if (isCancelled)
              {
@@ -184,8 +189,6 @@ namespace UI
                  }
              }
              LoggerEventSource.Log.TraceActionEnd("ComputeSize", isCancelled);
-             view.HideNonBlockingProgressIndicator();
-             view.EnableAsyncOperations(AsyncOperationType.ItemSize | AsyncOperationType.ListItemCount);           
 
         }
 
@@ -196,6 +199,9 @@ namespace UI
                 try
                 {
                     await UpdateItemFunc(item);
+                }
+                catch (System.IO.FileNotFoundException)
+                {
                 }
                 catch (AggregateException ae)
                 {
