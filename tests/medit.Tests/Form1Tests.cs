@@ -11,8 +11,8 @@ namespace medit.Tests
 {
 	/// <summary>
 	/// Each job runs in its own mono process started from the output folder, as the program is started:
-	/// Form1 reads medit.xml from Application.StartupPath (the started exe's folder), data.txt from the
-	/// current folder, and Mono reads HOME once at start.
+	/// Form1 reads medit.xml and data.txt from Application.StartupPath (the started exe's folder), and
+	/// Mono reads HOME once at start.
 	/// </summary>
 	public class Form1Tests
 	{
@@ -38,6 +38,18 @@ namespace medit.Tests
 		[InlineData(nameof(Jobs.CloseAsksToSave))]
 		public void Job(string job)
 		{
+			_Run(job, false);
+		}
+
+		/// <summary>Started from another folder, the program still reads its data beside it.</summary>
+		[Fact]
+		public void StartFromAnotherFolder()
+		{
+			_Run(nameof(Jobs.Start), true);
+		}
+
+		static void _Run(string job, bool fromHome)
+		{
 			string home = Path.Combine(Path.GetTempPath(), "medit.Tests." + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(home);
 			string folder = AppDomain.CurrentDomain.BaseDirectory;
@@ -46,7 +58,7 @@ namespace medit.Tests
 				UseShellExecute = false,
 				RedirectStandardOutput = true,
 				RedirectStandardError = true,
-				WorkingDirectory = folder
+				WorkingDirectory = fromHome ? home : folder
 			};
 			start.EnvironmentVariables["HOME"] = home;
 			try

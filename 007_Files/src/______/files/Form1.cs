@@ -270,7 +270,7 @@ namespace files
 
 		private void readdata()
 		{
-			System.IO.StreamReader SR = new System.IO.StreamReader("data.txt", System.Text.Encoding.Default);
+			System.IO.StreamReader SR = new System.IO.StreamReader(Path.Combine(Application.StartupPath, "data.txt"), System.Text.Encoding.Default);
 			object flg;
 			string org;
 			flg = 0;
