@@ -79,7 +79,8 @@ public static partial class PInvoke
                     throw new ArgumentNullException(nameof(hFile));
                 }
 
-                var __result = WriteFile(__hFileLocal, lpBufferLocal, (uint)lpBuffer.Length, null, null);
+                uint bytesWritten = 0;
+                var __result = WriteFile(__hFileLocal, lpBufferLocal, (uint)lpBuffer.Length, &bytesWritten, null);
                 return __result;
             }
         }
