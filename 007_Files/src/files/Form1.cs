@@ -44,7 +44,7 @@ namespace files
 			TreeView1.PathSeparator = Path.DirectorySeparatorChar.ToString();
 			TreeView1.BeginUpdate();
 			TreeView1.Nodes.Clear();
-			uhoho(Conversions.ToString(targetdir), (TreeNode)NewLateBinding.LateGet(TreeView1.Nodes, null, "Add", new object[] {
+			AddChildNodes(Conversions.ToString(targetdir), (TreeNode)NewLateBinding.LateGet(TreeView1.Nodes, null, "Add", new object[] {
 				targetdir
 			},
 			null, null, new bool[] {
@@ -109,15 +109,14 @@ namespace files
 			}
 			catch (UnauthorizedAccessException ex) {
 				ProjectData.SetProjectError(ex);
-				UnauthorizedAccessException e = ex;
-				Node.ToolTipText = e.Message;
+				Node.ToolTipText = ex.Message;
 				Node.ForeColor = Color.Red;
 				ProjectData.ClearProjectError();
 			}
 			Node.EnsureVisible();
 		}
 
-		private void uhoho(string path, TreeNode node)
+		private void AddChildNodes(string path, TreeNode node)
 		{
 			// 指定パスの情報からインスタンスを生成します
 			DirectoryInfo Di = new DirectoryInfo(path);
@@ -129,7 +128,7 @@ namespace files
 			// 子ディレクトリを配下に追加します
 			foreach (DirectoryInfo cDir in sDirs) {
 				TreeNode subNode = node.Nodes.Add(cDir.Name);
-				uhoho(cDir.FullName, subNode);
+				AddChildNodes(cDir.FullName, subNode);
 			}
 
 			// 子ファイルを配下に追加します
@@ -146,7 +145,7 @@ namespace files
 			if (Operators.ConditionalCompareObjectEqual(currentfilename, null, false))
 				return;
 			result = Interaction.MsgBox("上書き保存しますか？", MsgBoxStyle.YesNo);
-			if (Operators.ConditionalCompareObjectEqual(result, 6, false)) {
+			if (Operators.ConditionalCompareObjectEqual(result, MsgBoxResult.Yes, false)) {
 				SW = files.My.MyProject.Computer.FileSystem.OpenTextFileWriter(Conversions.ToString(currentfilename), false);
 				SW.WriteLine(this.TextBox1.Text);
 				SW.Close();
@@ -334,7 +333,7 @@ namespace files
 		{
 			if (TextchangeFlag == false) {
 				TextPossition += 1;
-				UndoTable = (UnDn[])Utils.CopyArray((Array)UndoTable, new UnDn[checked((int)TextPossition + 1)]);
+				UndoTable = (UnDn[])Utils.CopyArray(UndoTable, new UnDn[checked((int)TextPossition + 1)]);
 				UndoPossition = TextPossition;
 				UndoTable[checked((int)TextPossition)].uSellength = TextBox1.SelectionLength;
 				UndoTable[checked((int)TextPossition)].uSelstart = TextBox1.SelectionStart;
@@ -351,9 +350,7 @@ namespace files
 
 		private void ListBox1_DoubleClick(System.Object sender, EventArgs e)
 		{
-			object w;
-			w = this.ListBox1.Text;
-			insertline(RuntimeHelpers.GetObjectValue(w));
+			insertline(this.ListBox1.Text);
 		}
 
 		private void ListBox1_SelectedIndexChanged(System.Object sender, EventArgs e)
@@ -375,9 +372,7 @@ namespace files
 			string a = TextBox1.Text.Substring(j, l).Trim();
 			object s;
 			s = "";
-			int loopTo;
-			loopTo = a.Length;
-			for (l = 1; l <= loopTo; l++) {
+			for (l = 1; l <= a.Length; l++) {
 				s = Operators.ConcatenateObject(s, "┃" + Strings.Mid(a, l, 1));
 			}
 			s = Operators.ConcatenateObject(s, "┃");
