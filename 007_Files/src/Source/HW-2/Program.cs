@@ -72,14 +72,12 @@ namespace files
         {
             try
             {
-                 DVD tmp = new DVD() {
+                 return new DVD() {
                     Brand = line[0],
                     Model = line[1],
                     SpeedR = int.Parse(line[2]),
                     SpeedW = int.Parse(line[3])
                 };
-
-                return tmp;
             }
             catch (Exception e)
             {
@@ -95,20 +93,20 @@ namespace files
         {
            DVD example = new DVD() { Brand="lg", Model="a300", SpeedR = 25, SpeedW=18 };
 
-            DVDRepository obj_1 = new DVDRepository("dvd.txt");
+            DVDRepository repository = new DVDRepository("dvd.txt");
 
-            obj_1.Write("asus", "l950x", 55, 25);
+            repository.Write("asus", "l950x", 55, 25);
 
-            List<DVD> doc = new List<DVD>();   
+            List<DVD> dvds = new List<DVD>();   
 
             StreamReader reader = new StreamReader("dvd.txt");
 
             while (reader.Peek() != -1)
             {
                 String[] line = reader.ReadLine().Split(';');
-                doc.Add(obj_1.BuldDVD(line));
+                dvds.Add(repository.BuldDVD(line));
             }
-            foreach (DVD dvd in doc) {
+            foreach (DVD dvd in dvds) {
                 dvd.Print();
             }
 
@@ -122,8 +120,7 @@ namespace files
             Directory.CreateDirectory("23");
 
             var dr = new DirectoryInfo("23");
-            var drr = dr.ToString();
-            Console.WriteLine(drr);
+            Console.WriteLine(dr.ToString());
             Console.ReadLine();
         }
     }
