@@ -97,8 +97,7 @@ namespace Transactions
             string transactionTypeId = data.data["TypeId"].ToString();
 
             Type transactionType = Type.GetType(transactionTypeId, true);
-            object typeObj = Activator.CreateInstance(transactionType);
-            CTransactionRecord transactionRecord = typeObj as CTransactionRecord;
+            CTransactionRecord transactionRecord = Activator.CreateInstance(transactionType) as CTransactionRecord;
             if (transactionRecord == null)
             {
                 throw new InvalidOperationException(string.Format(LocalizationManager.GetString("FailedOperationMessageBody"), ""));

@@ -13,7 +13,7 @@ namespace StorageElements
     public interface IStorageElementContainer : IStorageElement
     {
         Task<IList<IStorageElement>> GetItemsAsync(ItemSortInfo itemSortInfo, bool fAscending, IProgress<UInt32> progressHandler, TaskScheduler scheduler, CancellationToken ct);
-        Task GetItemsAsync(ItemSortInfo itemSortInfo, bool fAscending, UInt64 fMaxItems, Action<IList<IStorageElement>> callbackAction,
+        Task GetItemsAsync(ItemSortInfo itemSortInfo, bool fAscending, UInt64 uMaxItems, Action<IList<IStorageElement>> callbackAction,
             TaskScheduler scheduler, CancellationToken ct);
         Task                                        GetContainersAsync(ItemSortInfo itemSortInfo, bool fAscending, UInt64 uMaxItems, 
                                                             Action<IList<IStorageElementContainer>> callbackAction, TaskScheduler scheduler, 

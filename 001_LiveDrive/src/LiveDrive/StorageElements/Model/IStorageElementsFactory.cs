@@ -25,7 +25,7 @@ namespace StorageElements
         string GetDescriptiveNameFromId(string Id);
         string GetParentIdFromChildId(string childId);
         string GetDescriptiveParentIdFromChildId(string childId);
-        bool IsRootId(string parentID);
+        bool IsRootId(string id);
 
         
 

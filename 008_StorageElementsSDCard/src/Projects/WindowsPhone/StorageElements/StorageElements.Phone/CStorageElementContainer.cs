@@ -178,12 +178,12 @@ namespace StorageElements.Phone
             }, ct, TaskCreationOptions.None, scheduler);
         }
 
-        public Task GetItemsAsync(ItemSortInfo itemSortInfo, bool fAscending, UInt64 fMaxItems, Action<IList<IStorageElement>> callbackAction,
+        public Task GetItemsAsync(ItemSortInfo itemSortInfo, bool fAscending, UInt64 uMaxItems, Action<IList<IStorageElement>> callbackAction,
             TaskScheduler scheduler, CancellationToken ct)
         {
             return Task.Factory.StartNew(() =>
             {
-                _GetElementsInBatches<IStorageElement>(itemSortInfo, fAscending, false, fMaxItems, callbackAction, ct);
+                _GetElementsInBatches<IStorageElement>(itemSortInfo, fAscending, false, uMaxItems, callbackAction, ct);
             }, ct, TaskCreationOptions.None, scheduler);
         }
 

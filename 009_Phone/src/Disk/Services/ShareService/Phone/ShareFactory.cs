@@ -56,9 +56,8 @@ namespace Share.Storage
                     var task1 = factoryList[(int)element.ElementStorageType].GetStorageFileElementFromId(element.ElementId, scheduler, ct).
                         ContinueWith((prevTask) =>
                         {
-                            IStorageFileElement item = prevTask.Result;
-                            CSingleStorageItem tempItem = item as CSingleStorageItem;
-                            return tempItem.GetStorageItem().GetStorageFile();
+                            CSingleStorageItem fileItem = prevTask.Result as CSingleStorageItem;
+                            return fileItem.GetStorageItem().GetStorageFile();
 
                         }, ct, TaskContinuationOptions.AttachedToParent, scheduler).ContinueWith((fileTask) =>
                         {
@@ -73,10 +72,9 @@ namespace Share.Storage
                     var task1 = factoryList[(int)element.ElementStorageType].
                         GetStorageContainerFromId(element.ElementId, scheduler, ct).ContinueWith((prevTask) =>
                         {
-                            IStorageElementContainer containerItem = prevTask.Result;
-                            CStorageElementContainer tempContainer = containerItem as CStorageElementContainer;
+                            CStorageElementContainer container = prevTask.Result as CStorageElementContainer;
 
-                            return tempContainer.GetChildAsyncHelper(tempContainer.GetStorageItem(), sortInfo: ItemSortInfo.None,
+                            return container.GetChildAsyncHelper(container.GetStorageItem(), sortInfo: ItemSortInfo.None,
                                 getOnlyFiles: false, maxItemToRetrive: StorageElementConstants.cMaxItemsToRetrive, ct: ct, getFunc: 
                                 (CStorageFolder inputFolder, IStorageSearchContext inputContext, uint uMax, out CStorageList storageList) =>
                                 {
@@ -106,8 +104,7 @@ namespace Share.Storage
                 }
             }
 
-            var task = Task.WhenAll(taskList.ToArray());
-            return task.ContinueWith((prevTask)=>
+            return Task.WhenAll(taskList.ToArray()).ContinueWith((prevTask)=>
                 {
                     prevTask.Wait();
 
