@@ -149,13 +149,13 @@ namespace UI
         {
             string[] Suffix = { LocalizationManager.GetString("Bytes"), LocalizationManager.GetString("KB"), LocalizationManager.GetString("MB"), LocalizationManager.GetString("GB"), LocalizationManager.GetString("TB") };
             int i;
-            double dblSByte = bytes;
+            double scaledSize = bytes;
             for (i = 0; bytes >= 1024 && i < Suffix.Length - 1; i++, bytes /= 1024)
             {
-                dblSByte = bytes / 1024.0;
+                scaledSize = bytes / 1024.0;
             }
 
-            return String.Format("{0:0.## }{1}", dblSByte, Suffix[i]);
+            return String.Format("{0:0.## }{1}", scaledSize, Suffix[i]);
         }
 
         public static String GetLocalizedString(UInt64 num)

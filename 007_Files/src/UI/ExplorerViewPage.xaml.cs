@@ -113,9 +113,9 @@ namespace UI
             _factoryList = navigationParams.FactoryList;
             _controller.AddStorageProviders(_factoryList);
 
-            NavigationData ParameterList = navigationParams.Parameter as NavigationData;
-            StorageElementInfo destinationFolder = ParameterList.DestinationItemInfo;
-            String itemToBringInView = ParameterList.ItemToBringInView;
+            NavigationData navigationData = navigationParams.Parameter as NavigationData;
+            StorageElementInfo destinationFolder = navigationData.DestinationItemInfo;
+            String itemToBringInView = navigationData.ItemToBringInView;
 
             _controller.InitializeTransactionHandlers(navigationParams.TransactionGenerator, navigationParams.TransactionsReaderWriterr);
             _UpdateToken();
@@ -286,7 +286,7 @@ namespace UI
                 btnMove.IsEnabled = false;
             }
 
-            bool fIsAnyItemPresent = false;
+            bool fIsAnyItemModifiable = false;
 
             int version = ++_selectionAbilityVersion;
             IList<object> selectedItems = lvExplorer.SelectedItems.ToList();
@@ -297,7 +297,7 @@ namespace UI
 
                 if (fIsEditabled)
                 {
-                    fIsAnyItemPresent = true;
+                    fIsAnyItemModifiable = true;
                     break;
                 }
             }
@@ -308,9 +308,9 @@ namespace UI
             }
 
             // set the ablity of delete button
-            btnDelete.IsEnabled = fIsAnyItemPresent;
+            btnDelete.IsEnabled = fIsAnyItemModifiable;
             // set the ablity of rename button
-            btnRename.IsEnabled = (selectedItems.Count == 1 && fIsAnyItemPresent);
+            btnRename.IsEnabled = (selectedItems.Count == 1 && fIsAnyItemModifiable);
         }
 
         protected override void UpdateAppBar()
@@ -1038,7 +1038,7 @@ namespace UI
             _controller.DismissAsyncOperations();
             CancelAsyncTasks();
 
-            if (_filempopup != null)
+            if (_fileMessagePopup != null)
             {
                 fileMsgPopup.Stop();
             }

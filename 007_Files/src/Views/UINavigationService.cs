@@ -15,23 +15,23 @@ namespace UI
     {
         public void Navigate(NavigationLocation location, object parameters)
         {
-            System.Type eLocation = typeof(RootViewPage);
+            System.Type pageType = typeof(RootViewPage);
 
             switch (location)
             {
                 case NavigationLocation.RootView:
-                    eLocation = typeof(RootViewPage);
+                    pageType = typeof(RootViewPage);
                     break;
                 case NavigationLocation.ExplorerView:
-                    eLocation = typeof(ExplorerViewPage);
+                    pageType = typeof(ExplorerViewPage);
                     break;
                 case NavigationLocation.SearchView:
-                    eLocation = typeof(SearchViewPage);
+                    pageType = typeof(SearchViewPage);
                     break;
             }
 
             Frame rootFrame = Window.Current.Content as Frame;
-            rootFrame.Navigate(eLocation, parameters);
+            rootFrame.Navigate(pageType, parameters);
         }
 
         public void ClearStack()

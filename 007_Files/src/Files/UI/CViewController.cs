@@ -108,7 +108,7 @@ namespace UI
 
       public void MoveToRootView()
       {
-         List<StorageElementInfo> jumpList = new List<StorageElementInfo>();
+         List<StorageElementInfo> parentFolders = new List<StorageElementInfo>();
 
          DismissAsyncOperations();
 
@@ -116,7 +116,7 @@ namespace UI
             _storageElementFactories,
             _transactionGenerator,
             _transactionReaderWriter,
-            jumpList,
+            parentFolders,
             _currentView.GetNavigationScheduler(),
             _currentView.GetItemScheduler(),
             null);
@@ -139,14 +139,14 @@ namespace UI
          return (IStorageElementContainer container,
             ItemSortInfo itemSortInfo,
             bool fAscending,
-            ulong fMaxItems,
+            ulong uMaxItems,
             Action<IList<IStorageElement>> callbackAction,
             TaskScheduler scheduler,
             CancellationToken ct) =>
          {
             return container.GetItemsAsync(itemSortInfo,
             fAscending,
-            fMaxItems,
+            uMaxItems,
             callbackAction,
             scheduler,
             ct);

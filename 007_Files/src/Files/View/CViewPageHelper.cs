@@ -37,7 +37,7 @@ namespace UI
             IStorageElementContainer container,
             ItemSortInfo itemSortInfo,
             bool fAscending,
-            ulong fMaxItems,
+            ulong uMaxItems,
             Action<IList<IStorageElement>> callbackAction,
             TaskScheduler scheduler,
             CancellationToken ct);
@@ -263,12 +263,12 @@ namespace UI
             {
                 LoggerEventSourceExtensions.Error(
                     LoggerEventSource.Log, "Error retrieving item for launch", e);
-                string errorRootString = this._storageElementFactories[(int)folder.ElementStorageType].
+                string folderName = this._storageElementFactories[(int)folder.ElementStorageType].
                     GetDescriptiveNameFromId(folder.ElementId);
                 CViewPageHelper.HandleItemFetchError(
                     e,
                     this.GetView(),
-                    errorRootString,
+                    folderName,
                     StorageItemType.Folder);
             }
         }

@@ -99,10 +99,10 @@ namespace UI
 
         protected override CBaseController.GetElements GetElementsDelegate()
         {
-            return (IStorageElementContainer container, ItemSortInfo itemSortInfo, bool fAscending, ulong fMaxItems, Action<IList<IStorageElement>> callbackAction,
+            return (IStorageElementContainer container, ItemSortInfo itemSortInfo, bool fAscending, ulong uMaxItems, Action<IList<IStorageElement>> callbackAction,
                 TaskScheduler scheduler, CancellationToken ct) =>
             {
-                return container.GetItemsAsync(itemSortInfo, fAscending, fMaxItems, callbackAction,
+                return container.GetItemsAsync(itemSortInfo, fAscending, uMaxItems, callbackAction,
                                                scheduler, ct);
             };
         }

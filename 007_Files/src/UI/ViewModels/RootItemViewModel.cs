@@ -158,7 +158,7 @@ namespace UI
                 }, CancellationToken.None, TaskContinuationOptions.AttachedToParent, TaskScheduler.FromCurrentSynchronizationContext()); 
         }
 
-        public async static System.Threading.Tasks.Task ComputeSizes(IBaseView view, ObservableCollection<ExploreritemViewModel> _explorerItems, CancellationToken ct)
+        public async static System.Threading.Tasks.Task ComputeSizes(IBaseView view, ObservableCollection<ExploreritemViewModel> explorerItems, CancellationToken ct)
         {
              view.ShowNonBlockingProgressIndicator(true);
              view.DisableAsyncOperations(AsyncOperationType.ItemSize | AsyncOperationType.ListItemCount);
@@ -167,7 +167,7 @@ namespace UI
              bool isCancelled = false;
              try
              {
-                 await UpdateItems(_explorerItems, (ExploreritemViewModel item) => { return item.AsyncComputeItemSize(ct, true); });
+                 await UpdateItems(explorerItems, (ExploreritemViewModel item) => { return item.AsyncComputeItemSize(ct, true); });
              }
              catch (TaskCanceledException)
              {
@@ -181,7 +181,7 @@ namespace UI
 
              if (isCancelled)
              {
-                 var folders = from item in _explorerItems where item.StorageItemType == StorageItemType.Folder select item;
+                 var folders = from item in explorerItems where item.StorageItemType == StorageItemType.Folder select item;
                  foreach (ExploreritemViewModel folderItem in folders)
                  {
                      folderItem.ItemSizeInBytes = 0;

@@ -239,7 +239,7 @@ namespace UI
             var _ = Application.Current;
             await Task.Factory.StartNew(async () =>
             {
-                List<IStorageElementContainer> iList = new List<IStorageElementContainer>();
+                List<IStorageElementContainer> rootContainers = new List<IStorageElementContainer>();
 
                 foreach (ExploreritemViewModel provider in _explorerItems)
                 {
@@ -247,13 +247,13 @@ namespace UI
                     {
                         IStorageElement item = await provider.GetItem(TaskScheduler.Default, CancellationToken.None);
                         IStorageElementContainer container = item as IStorageElementContainer;
-                        iList.Add(container);
+                        rootContainers.Add(container);
                     } catch (Exception exception) {
                         LoggerEventSource.Log.Error(string.Format("Search operation failed at root: {0}", exception.HResult));
                     }
                 }
 
-                _controller.MoveToSearchView(iList);
+                _controller.MoveToSearchView(rootContainers);
             }, CancellationToken.None, TaskCreationOptions.AttachedToParent, TaskScheduler.FromCurrentSynchronizationContext());
         }
 

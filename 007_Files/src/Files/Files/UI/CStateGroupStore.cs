@@ -289,8 +289,8 @@ namespace UI
                     }
                     catch (Exception)
                     {
-                        string[] arrslit = _strStatepath.Split(cstrSeperator.ToCharArray());
-                        foreach (var item in arrslit)
+                        string[] folderNames = _strStatepath.Split(cstrSeperator.ToCharArray());
+                        foreach (var item in folderNames)
                         {
                             var tsf = sf.CreateFolderAsync(item, CreationCollisionOption.OpenIfExists).AsTask(token);
                             tsf.Wait();

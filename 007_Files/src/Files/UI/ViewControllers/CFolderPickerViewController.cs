@@ -23,11 +23,11 @@ namespace UI {
 
 		#region CBaseController Abstract Implementations
 		protected override GetElements GetElementsDelegate() {
-			return (container, itemSortInfo, fAscending, fMaxItems, callbackAction, scheduler, ct) => {
+			return (container, itemSortInfo, fAscending, uMaxItems, callbackAction, scheduler, ct) => {
 				return container.GetContainersAsync(
 						itemSortInfo,
 						fAscending,
-						fMaxItems,
+						uMaxItems,
 						(IList<IStorageElementContainer> childContainers) => {
 							callbackAction(childContainers.ToList<IStorageElement>());
 						},

@@ -75,7 +75,7 @@ namespace UI
 
 		protected IList<IStorageElementsFactory> _factoryList;
 
-		protected FileMessagePopup _filempopup;
+		protected FileMessagePopup _fileMessagePopup;
 
 		FolderPicker _folderPicker;
 
@@ -240,8 +240,8 @@ namespace UI
 		private IList<StorageElementInfo> _GetItemsToOperate(object SelectItemSource, ExploreritemViewModel itemHolded)
 		{
 			List<StorageElementInfo> srcElementsList;
-			bool isSingleItemInviaTBarButton = SelectItemSource is MenuFlyoutItem;
-			if (isSingleItemInviaTBarButton)
+			bool isSingleItemViaContextMenu = SelectItemSource is MenuFlyoutItem;
+			if (isSingleItemViaContextMenu)
 			{
 				srcElementsList = new List<StorageElementInfo>();
 				srcElementsList.Add(new StorageElementInfo(itemHolded.GetItemId(), itemHolded.GetStorageType(), (itemHolded.StorageItemType == StorageItemType.Folder)));
@@ -483,11 +483,11 @@ namespace UI
 		{
 			get
 			{
-				if (_filempopup == null)
+				if (_fileMessagePopup == null)
 				{
-					_filempopup = _InitPopup<FileMessagePopup>("FileErrorDialog");
+					_fileMessagePopup = _InitPopup<FileMessagePopup>("FileErrorDialog");
 				}
-				return _filempopup;
+				return _fileMessagePopup;
 			}
 		}
 
@@ -662,10 +662,10 @@ namespace UI
 
 			_UpdateOverlayToken();
 
-			var vc = this as IBaseView;
-			if (vc != null)
+			var view = this as IBaseView;
+			if (view != null)
 			{
-				CViewPageHelper.GetContainerProperties(vc, itemHolded, PropertiesPopup, _ctsOverlay.Token)
+				CViewPageHelper.GetContainerProperties(view, itemHolded, PropertiesPopup, _ctsOverlay.Token)
 					.ContinueWith(prevTask => { PropertiesPopup.SetUpdateComplete(); });
 			}
 		}

@@ -168,19 +168,19 @@ namespace UI
                 (prevTask) =>
                 {
                     /* If Begin Transaction succed do CopyTransaction*/
-                    List<Task> uilist = new List<Task>();
+                    List<Task> addRecordTasks = new List<Task>();
                     int recordsWritten = 0;
                     foreach(StorageElementInfo element in elementsInfoList)
                     {
                         var allRecordSets = getTransRecordFunc(_transactionGenerator, element, destContainer);
                         foreach (var trans in allRecordSets)
                         {
-                            uilist.Add(_transactionReaderWriter.AddTransactionRecordData(_transactionGenerator.GetRecordData(trans)));
+                            addRecordTasks.Add(_transactionReaderWriter.AddTransactionRecordData(_transactionGenerator.GetRecordData(trans)));
                             recordsWritten++;
                         }
                     }
                     var uiScheduelr = TaskScheduler.FromCurrentSynchronizationContext();
-                    var recordsWrittenTask = Task.WhenAll(uilist.ToArray());
+                    var recordsWrittenTask = Task.WhenAll(addRecordTasks.ToArray());
                     recordsWrittenTask
                     .ContinueWith((allTransactionsTask) =>
                     {
@@ -407,37 +407,37 @@ namespace UI
             {
                 if (!_fTransactionErrorDialogShown)
                 {
-                    var element = _storageElementFactories[(int)transrecord.GetProviderId()].GetDescriptiveNameFromId(transrecord.GetItemId());
-                    string transAction = "";
-                    string titleAction = "";
+                    var itemName = _storageElementFactories[(int)transrecord.GetProviderId()].GetDescriptiveNameFromId(transrecord.GetItemId());
+                    string defaultMessage = "";
+                    string defaultTitle = "";
 
                     if (transrecord is ICopyTransactionRecord)
                     {
-                        transAction = String.Format(LocalizationManager.GetString("CopyFileErrorMessage"), element);
-                        titleAction = LocalizationManager.GetString("CopyErrorTitle");
+                        defaultMessage = String.Format(LocalizationManager.GetString("CopyFileErrorMessage"), itemName);
+                        defaultTitle = LocalizationManager.GetString("CopyErrorTitle");
 
                     }
                     else if (transrecord is IMoveTransactionRecord)
                     {
-                        transAction = String.Format(LocalizationManager.GetString("MoveFileErrorMessage"), element);
-                        titleAction = LocalizationManager.GetString("MoveErrorTitle");
+                        defaultMessage = String.Format(LocalizationManager.GetString("MoveFileErrorMessage"), itemName);
+                        defaultTitle = LocalizationManager.GetString("MoveErrorTitle");
                     }
                     else if (transrecord is IDeleteTransactionRecord)
                     {
                         IDeleteTransactionRecord delRecord = transrecord as IDeleteTransactionRecord;
                         if (delRecord.IsContainer())
                         {
-                            transAction = String.Format(LocalizationManager.GetString("DeleteFolderErrorMessage"), element);
+                            defaultMessage = String.Format(LocalizationManager.GetString("DeleteFolderErrorMessage"), itemName);
                         }
                         else
                         {
-                            transAction = String.Format(LocalizationManager.GetString("DeleteFileErrorMessage"), element);
+                            defaultMessage = String.Format(LocalizationManager.GetString("DeleteFileErrorMessage"), itemName);
                         }
-                        titleAction = LocalizationManager.GetString("DeleteErrorTitle");
+                        defaultTitle = LocalizationManager.GetString("DeleteErrorTitle");
                     }
 
-                    var errormsg = TransactionActionStatics.GetErrorMessageForException(exception, transAction, titleAction);
-                    string errorMessage = String.Format(errormsg.Item1, element, exception.HResult.FormatErrorCodeToHex());
+                    var errormsg = TransactionActionStatics.GetErrorMessageForException(exception, defaultMessage, defaultTitle);
+                    string errorMessage = String.Format(errormsg.Item1, itemName, exception.HResult.FormatErrorCodeToHex());
                     string errorTitle = errormsg.Item2;
 
                     GetTransactionHandlerView().ShowTransactionErrorDialog(errorMessage, errorTitle, TransactionActionStatics.GetFileActionTypeForException(exception, ref errorCode),
