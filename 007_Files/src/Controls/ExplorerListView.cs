@@ -37,8 +37,7 @@ namespace FileManager.Controls
         protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
         {
             ExploreritemViewModel model = item as ExploreritemViewModel;
-            string nameString = model.ItemText;
-            AutomationProperties.SetName(element, nameString);
+            AutomationProperties.SetName(element, model.ItemText);
             string autoid = (string.IsNullOrEmpty(model.GetItemId())) ? model.ItemText : model.GetItemId();
             AutomationProperties.SetAutomationId(element, autoid);
             base.PrepareContainerForItemOverride(element, item);

@@ -178,11 +178,11 @@ namespace UI
 
         private void lvExplorer_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            foreach (ExploreritemViewModel vmElement in (IList<object>)e.AddedItems)
+            foreach (ExploreritemViewModel vmElement in e.AddedItems)
             {
                 _selectedFolderCount += Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.Folder);
             }
-            foreach (ExploreritemViewModel vmElement in (IList<object>)e.RemovedItems)
+            foreach (ExploreritemViewModel vmElement in e.RemovedItems)
             {
                 _selectedFolderCount -= Convert.ToUInt32(vmElement.StorageItemType == StorageItemType.Folder);
             }
@@ -852,7 +852,7 @@ namespace UI
                 SortOrder sortOrder = SortOrder.Ascending;
 
                 RadioButton rb_sender = (RadioButton)sender;
-                string strName = rb_sender.Name.ToString();
+                string strName = rb_sender.Name;
 
                 Enum.TryParse(strName.Substring(0, strName.IndexOf('_')), true, out sortBy);
                 Enum.TryParse(strName.Substring(strName.IndexOf('_') + 1), true, out sortOrder);

@@ -557,7 +557,7 @@ namespace UI
 
         public IList<StorageElementInfo> GetParentFolderList()
         {
-            return (IList<StorageElementInfo>)this._parentFolderList;
+            return this._parentFolderList;
         }
 
         public void SetParentFolderList(List<StorageElementInfo> parentFolderList)

@@ -9,7 +9,7 @@ namespace FileManager
     using UI;
 
     /// <summary>
-    /// Implementation of the CApplicationFactory
+    /// Implementation of the IAppFactory
     /// </summary>
     public class AppFactory : IAppFactory
     {

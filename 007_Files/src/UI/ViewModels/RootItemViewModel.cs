@@ -208,7 +208,6 @@ namespace UI
                     var AggFlatten = ae.Flatten();
                     AggFlatten.Handle((Exception ex) =>
                     {
-                        string source = ex.Source;
                         if (ex is System.IO.FileNotFoundException)
                         {
                             return true;

@@ -236,7 +236,6 @@ namespace UI
         private async void Search_Click(object sender, RoutedEventArgs e)
         {
             LoggerEventSource.Log.TraceActionInit("Open", "SearchBtn");
-            var _ = Application.Current;
             await Task.Factory.StartNew(async () =>
             {
                 List<IStorageElementContainer> rootContainers = new List<IStorageElementContainer>();

@@ -169,7 +169,7 @@ namespace FileManager.Controls
             var parent = UI.CViewPageHelper.FindAncestor<StackPanel>(sender as DependencyObject, "starPanel");
             var shape = UI.CViewPageHelper.FindDescendent<Shape>(sender as DependencyObject);
 
-            var children = ((StackPanel)parent).Children.Select((UIElement c) => UI.CViewPageHelper.FindDescendent<Shape>(c)).ToList<Shape>();
+            var children = parent.Children.Select((UIElement c) => UI.CViewPageHelper.FindDescendent<Shape>(c)).ToList<Shape>();
 
             int len = children.Count;
 

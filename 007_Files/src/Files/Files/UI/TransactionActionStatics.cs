@@ -9,7 +9,7 @@ namespace UI
 {
     public static class TransactionActionStatics
     {
-        const long cItemAlreadyExistsHResult = -2147024713L;
+        const long cItemAlreadyExistsHResult = ViewHelpersStatics.ItemExistsExceptionHR;
         static Dictionary<long, FileActionType> _errorToDialogTypeMap = new Dictionary<long, FileActionType>();
         static Dictionary<long, Tuple<string, string>> _errorToMessageTitleMap = new Dictionary<long, Tuple<string, string>>();
         static FileActionType _defaultActionType = FileActionType.Skip | FileActionType.Retry | FileActionType.Cancel | FileActionType.ApplyToAll;

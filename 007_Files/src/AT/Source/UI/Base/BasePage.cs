@@ -312,7 +312,6 @@ namespace UI
 		{
 			LoggerEventSource.Log.TraceActionInit("Copy");
 
-			ListView listview = GetListView();
             var itemHolded = _vmItemHolded;
 			var srcElementsList = _GetItemsToOperate(sender, itemHolded);
 

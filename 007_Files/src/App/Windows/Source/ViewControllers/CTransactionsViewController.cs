@@ -257,7 +257,7 @@ namespace UI
             return errorTitle;
         }
 
-        /*Executes all stored transactions from TransactionRecordStorage. 
+        /*Executes all stored transactions from the transaction reader/writer. 
          * It's assumed _transactionTokenSource is not null.
          */
         private Task _ExecuteTransactions(TaskScheduler uiScheduler, TaskScheduler scheduler, 

@@ -32,9 +32,7 @@ namespace FileManager.Converters
             }
 
             // If in case of true value converter should return value or nothing.
-            Visibility visibility = result ? Visibility.Visible : Visibility.Collapsed;
-
-            return visibility;
+            return result ? Visibility.Visible : Visibility.Collapsed;
         }
  
         public object ConvertBack(object value, Type targetType, object parameter, string language) 
