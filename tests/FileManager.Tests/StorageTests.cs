@@ -232,7 +232,7 @@ namespace FileManager.Tests
             // As ShareFactory calls it: inside a task, with GetNextFiles as the batch reader.
             await Task.Factory.StartNew(() =>
             {
-                container.GetChildAsyncHelper(container.GetStorageItem(), sortInfo: ItemSortInfo.None, getOnlyFiles: false, maxItemToRetrive: 5, ct: CancellationToken.None,
+                container.GetChildAsyncHelper(container.GetStorageItem(), sortInfo: ItemSortInfo.None, getOnlyFiles: false, maxItemToRetrive: StorageElementConstants.cMaxItemsToRetrive, ct: CancellationToken.None,
                     getFunc: (CStorageFolder inputFolder, IStorageSearchContext inputContext, uint uMax, out CStorageList storageList) =>
                     {
                         return inputFolder.GetNextFiles(inputContext, uMax, out storageList);
