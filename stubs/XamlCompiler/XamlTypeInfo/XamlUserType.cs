@@ -1,5 +1,5 @@
 // Stand-in for the XamlUserType class that the UWP XAML compiler writes into XamlTypeInfo.g.cs (it runs only on Windows).
-// Used by the checked-in Files/Obnovo_Code/Files/FileManager_XamlTypeInfo.g.cs when the build is not on Windows.
+// Used by the checked-in Files/FileManager_XamlTypeInfo/FileManager_XamlTypeInfo.g.cs when the build is not on Windows.
 
 namespace FileManager.FileManager_XamlTypeInfo
 {
