@@ -80,14 +80,7 @@ namespace UI
             }
             else
             {
-                taskResult = StorageFolder.GetFolderFromPathAsync(GetStateFolderPath()).AsTask(token).ContinueWith((prevTask) =>
-                    {
-                        if (prevTask.Status != TaskStatus.RanToCompletion)
-                        {
-                            return Task.Run(() => { });
-                        }
-                        return prevTask.Result.DeleteAsync().AsTask(token);
-                    }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
+                taskResult = _DeleteFolderIfExists(GetStateFolderPath(), scheduler, token);
             }
             return taskResult;
         }
@@ -110,14 +103,19 @@ namespace UI
             folderPath.Append(GetStateFolderPath());
             folderPath.Append(@"\");
             folderPath.Append(strValue);
-            return StorageFolder.GetFolderFromPathAsync(folderPath.ToString()).AsTask(token).ContinueWith((prevTask) => 
-                { 
+            return _DeleteFolderIfExists(folderPath.ToString(), scheduler, token);
+        }
+
+        // Deletes the folder at strPath, if it is there.
+        Task _DeleteFolderIfExists(string strPath, TaskScheduler scheduler, CancellationToken token)
+        {
+            return StorageFolder.GetFolderFromPathAsync(strPath).AsTask(token).ContinueWith((prevTask) =>
+                {
                     if (prevTask.Status != TaskStatus.RanToCompletion)
                     {
                         return Task.Run(() => { });
                     }
-                    StorageFolder folderToBeDeleted = prevTask.Result;
-                    return folderToBeDeleted.DeleteAsync().AsTask(token); 
+                    return prevTask.Result.DeleteAsync().AsTask(token);
                 }, token, TaskContinuationOptions.AttachedToParent, scheduler).Unwrap();
         }
 
