@@ -155,6 +155,10 @@ namespace Windows.Win32.Graphics.Direct3D11
         [SupportedOSPlatform("windows6.1")]
         public interface Interface : ID3D11DeviceChild.Interface
         {
+            /// <inheritdoc cref="ID3D11DeviceChild.GetDevice(ID3D11Device**)" />
+            [MethodImpl(MethodImplOptions.PreserveSig)]
+            unsafe void GetDevice(ID3D11Device** ppDevice);
+
             /// <inheritdoc cref="ID3D11DeviceChild.GetPrivateData(Guid*, uint*, void*)" />
             [MethodImpl(MethodImplOptions.PreserveSig)]
             unsafe HRESULT GetPrivateData(Guid* guid, uint* pDataSize, [Optional] void* pData);
@@ -166,10 +170,6 @@ namespace Windows.Win32.Graphics.Direct3D11
             /// <inheritdoc cref="ID3D11DeviceChild.SetPrivateDataInterface(Guid*, IUnknown*)" />
             [MethodImpl(MethodImplOptions.PreserveSig)]
             unsafe HRESULT SetPrivateDataInterface(Guid* guid, [Optional] IUnknown* pData);
-
-            /// <inheritdoc cref="ID3D11DeviceChild.GetDevice(ID3D11Device**)" />
-            [MethodImpl(MethodImplOptions.PreserveSig)]
-            unsafe void GetDevice(ID3D11Device** ppDevice);
         }
 
         public unsafe struct Vtbl

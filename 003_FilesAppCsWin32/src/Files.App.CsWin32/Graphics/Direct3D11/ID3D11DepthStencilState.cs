@@ -182,9 +182,9 @@ namespace Windows.Win32.Graphics.Direct3D11
         [SupportedOSPlatform("windows6.1")]
         public interface Interface : ID3D11DeviceChild.Interface
         {
-            /// <inheritdoc cref="ID3D11DepthStencilState.GetDesc(D3D11_DEPTH_STENCIL_DESC*)" />
+            /// <inheritdoc cref="ID3D11DeviceChild.GetDevice(ID3D11Device**)" />
             [MethodImpl(MethodImplOptions.PreserveSig)]
-            unsafe void GetDesc(D3D11_DEPTH_STENCIL_DESC* pDesc);
+            unsafe void GetDevice(ID3D11Device** ppDevice);
 
             /// <inheritdoc cref="ID3D11DeviceChild.GetPrivateData(Guid*, uint*, void*)" />
             [MethodImpl(MethodImplOptions.PreserveSig)]
@@ -198,9 +198,9 @@ namespace Windows.Win32.Graphics.Direct3D11
             [MethodImpl(MethodImplOptions.PreserveSig)]
             unsafe HRESULT SetPrivateDataInterface(Guid* guid, [Optional] IUnknown* pData);
 
-            /// <inheritdoc cref="ID3D11DeviceChild.GetDevice(ID3D11Device**)" />
+            /// <inheritdoc cref="ID3D11DepthStencilState.GetDesc(D3D11_DEPTH_STENCIL_DESC*)" />
             [MethodImpl(MethodImplOptions.PreserveSig)]
-            unsafe void GetDevice(ID3D11Device** ppDevice);
+            unsafe void GetDesc(D3D11_DEPTH_STENCIL_DESC* pDesc);
         }
 
         public unsafe struct Vtbl
