@@ -236,5 +236,95 @@ namespace FileManager.Tests
             Assert.Null(none.data);
             Assert.Equal(0UL, await _store.GetTotalTransactions());
         }
+
+        [Fact]
+        public async Task StateStoreReadAfterRemovalsResumesAtTheFirstRecordLeft()
+        {
+            var stateStore = new CMemoryStateGroupStore(null, null);
+            var scheduler = new ConcurrentExclusiveSchedulerPair().ExclusiveScheduler;
+            ITransactionReaderWriter writer = new CTransactionsFactory().CreateTransactionReaderWriterOnStateStore(scheduler, stateStore);
+            var items = new[] { "a.txt", "b.txt", "c.txt" }.Select(n => new StorageElementInfo(Path.Combine(_root, n), StorageType.Phone, false)).ToList();
+            await writer.BeginTransactionsWrite();
+            foreach (var item in items)
+            {
+                await writer.AddTransactionRecordData(_generator.GetRecordData(_generator.GenerateDeleteTransactions(item)[0]));
+            }
+            await writer.EndTransactionsWrite();
+            await writer.RemoveTransactionRecordData(await writer.GetNextPendingTransactionData());
+
+            ITransactionReaderWriter reader = new CTransactionsFactory().CreateTransactionReaderWriterOnStateStore(scheduler, stateStore);
+            var handedOut = new[] { await reader.GetNextPendingTransactionData(), await reader.GetNextPendingTransactionData() };
+            TransactionRecordData none = await reader.GetNextPendingTransactionData();
+
+            Assert.Equal(items.Skip(1).Select(i => i.ElementId), handedOut.Select(d => _generator.CreateTransactionFromData(d).GetItemId()));
+            Assert.Empty(none.data);
+        }
+
+        /// <summary>
+        /// The app's settings containers in memory, as CStateStore and CStateGroupStore keep them in ApplicationData: a
+        /// group is made when it is first asked for and holds values and sub-groups.
+        /// </summary>
+        class CMemoryStateGroupStore : IStateStore, IStateGroupStore
+        {
+            readonly CMemoryStateGroupStore _parent;
+            readonly string _name;
+            readonly Dictionary<string, CMemoryStateGroupStore> _subStates = new Dictionary<string, CMemoryStateGroupStore>();
+            readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+            public CMemoryStateGroupStore(CMemoryStateGroupStore parent, string name)
+            {
+                _parent = parent;
+                _name = name;
+            }
+
+            public IStateGroupStore GetStateGroupStore(string strStateGroup)
+            {
+                if (!_subStates.ContainsKey(strStateGroup))
+                {
+                    _subStates[strStateGroup] = new CMemoryStateGroupStore(this, strStateGroup);
+                }
+                return _subStates[strStateGroup];
+            }
+
+            public IStateGroupStore GetStateGroupStore(STATE_TYPE stateType, string strStateGroup)
+            {
+                return GetStateGroupStore(strStateGroup);
+            }
+
+            public List<string> QuerySubStates() { return _subStates.Keys.ToList(); }
+            public IDictionary<string, object> QueryValues() { return new Dictionary<string, object>(_values); }
+            public int GetSubStatesCount() { return _subStates.Count; }
+            public Task Delete(TaskScheduler scheduler, CancellationToken token) { _parent._subStates.Remove(_name); return Task.CompletedTask; }
+            public bool Delete(string strValue) { return _values.Remove(strValue); }
+            public Task DeleteSubState(string strValue, TaskScheduler scheduler, CancellationToken token) { _subStates.Remove(strValue); return Task.CompletedTask; }
+            public bool ReadUInt32(string strValue, ref uint nData) { return _Read(strValue, ref nData); }
+            public bool WriteUInt32(string strValue, uint nData) { _values[strValue] = nData; return true; }
+            public bool ReadString(string strValue, ref string strData) { return _Read(strValue, ref strData); }
+            public bool WriteString(string strValue, string strData) { _values[strValue] = strData; return true; }
+
+            bool _Read<T>(string strValue, ref T data)
+            {
+                if (!_values.ContainsKey(strValue))
+                {
+                    return false;
+                }
+                data = (T)_values[strValue];
+                return true;
+            }
+
+            public string GetStateFolderPath() { throw new NotSupportedException(); }
+            public bool ReadInt32(string strValue, ref int nData) { throw new NotSupportedException(); }
+            public bool WriteInt32(string strValue, int nData) { throw new NotSupportedException(); }
+            public bool ReadFileRef(string strValue, ref string strData) { throw new NotSupportedException(); }
+            public bool WriteFileRef(string strValue, string strData) { throw new NotSupportedException(); }
+            public bool ReadDouble(string strValue, ref double nData) { throw new NotSupportedException(); }
+            public bool WriteDouble(string strValue, double nData) { throw new NotSupportedException(); }
+            public bool ReadFloat(string strValue, ref float nData) { throw new NotSupportedException(); }
+            public bool WriteFloat(string strValue, float nData) { throw new NotSupportedException(); }
+            public bool ReadBool(string strValue, ref bool nData) { throw new NotSupportedException(); }
+            public bool WriteBool(string strValue, bool nData) { throw new NotSupportedException(); }
+            public Task<Windows.Storage.StorageFile> GetFile(string strValue, TaskScheduler scheduler, CancellationToken token) { throw new NotSupportedException(); }
+            public string GetFullFilePath(string strValue) { throw new NotSupportedException(); }
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using UI;
@@ -36,7 +37,13 @@ namespace Transactions
                     if (transState == (uint)TransactionWriteState.Written)
                     {
                         _transWriteState = TransactionWriteState.Written;
-                        _totalTransactionOnStorage = (ulong)_listGroupStore.QuerySubStates().Count;
+                        // Done records are removed one by one, so the indexes left run from the lowest to the highest.
+                        List<string> subStates = _listGroupStore.QuerySubStates();
+                        if (subStates.Count > 0)
+                        {
+                            _currentTrascationIndex = subStates.Min(subState => UInt64.Parse(subState));
+                            _totalTransactionOnStorage = subStates.Max(subState => UInt64.Parse(subState)) + 1;
+                        }
                     }
                     else if (transState == (uint)TransactionWriteState.Writing)
                     {
