@@ -72,6 +72,10 @@ namespace FileManager.Tests
             Assert.False(reopened.IsModificationAllowed());
             _MakeFolder("Music/Rock");
             Assert.True((await _Open("Music/Rock")).IsModificationAllowed());
+            _MakeFile("Music/a.mp3");
+            var file = await _phone.GetStorageFileElementFromId(Path.Combine(_root, "Music", "a.mp3"), _scheduler, CancellationToken.None);
+            Assert.False((await file.GetParentContainerAsync(_scheduler, CancellationToken.None)).IsModificationAllowed());
+            Assert.False((await (await _Open("Music/Rock")).GetParentContainerAsync(_scheduler, CancellationToken.None)).IsModificationAllowed());
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace StorageElements.Phone
                 List<IStorageElementContainer> publicFolders = new List<IStorageElementContainer>();
                 foreach (string path in Directory.EnumerateDirectories(PublicFoldersPath))
                 {
-                    publicFolders.Add(new CPublicsStorageElementsContainer(GetDescriptiveNameFromId(path), CStorageFactory.GetFolderFromPath(path), StorageType.Phone));
+                    publicFolders.Add(new CPublicsStorageElementsContainer(GetDescriptiveNameFromId(path), CStorageFactory.GetFolderFromPath(path), StorageType.Phone, this));
                 }
                 return publicFolders;
             }, token, TaskCreationOptions.None, scheduler);
@@ -47,9 +47,9 @@ namespace StorageElements.Phone
                 CStorageFolder folder = CStorageFactory.GetFolderFromPath(id);
                 if (IsRootId(id))
                 {
-                    return new CPublicsStorageElementsContainer(GetDescriptiveNameFromId(id), folder, StorageType.Phone);
+                    return new CPublicsStorageElementsContainer(GetDescriptiveNameFromId(id), folder, StorageType.Phone, this);
                 }
-                return new CStorageElementContainer(folder, true, StorageType.Phone);
+                return new CStorageElementContainer(folder, true, StorageType.Phone, this);
             }, ct, TaskCreationOptions.None, scheduler);
         }
 
@@ -57,7 +57,7 @@ namespace StorageElements.Phone
         {
             return Task.Factory.StartNew<IStorageFileElement>(() =>
             {
-                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(id), StorageType.Phone);
+                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(id), StorageType.Phone, this);
             }, ct, TaskCreationOptions.None, scheduler);
         }
 

@@ -7,8 +7,8 @@ namespace StorageElements.Phone
     /// </summary>
     public class CPublicsStorageElementsContainer : CStorageElementContainer
     {
-        public CPublicsStorageElementsContainer(string displayName, CStorageFolder folder, StorageType type)
-            : base(folder, false, type)
+        public CPublicsStorageElementsContainer(string displayName, CStorageFolder folder, StorageType type, IStorageElementsFactory provider)
+            : base(folder, false, type, provider)
         {
             _displayName = displayName;
         }

@@ -16,10 +16,11 @@ namespace StorageElements.Phone
     /// </summary>
     public class CSingleStorageItem : IStorageFileElement
     {
-        public CSingleStorageItem(CStorageFile file, StorageType type)
+        public CSingleStorageItem(CStorageFile file, StorageType type, IStorageElementsFactory provider)
         {
             _file = file;
             _storageType = type;
+            _provider = provider;
         }
 
         public CStorageFile GetStorageItem()
@@ -74,10 +75,7 @@ namespace StorageElements.Phone
 
         public Task<IStorageElementContainer> GetParentContainerAsync(TaskScheduler scheduler, CancellationToken ct)
         {
-            return Task.Factory.StartNew<IStorageElementContainer>(() =>
-            {
-                return new CStorageElementContainer(CStorageFactory.GetFolderFromPath(ParentID), true, _storageType);
-            }, ct, TaskCreationOptions.None, scheduler);
+            return _provider.GetStorageContainerFromId(ParentID, scheduler, ct);
         }
 
         public Task RenameAsync(string strNewName, IProgress<UInt32> progressHandler, TaskScheduler scheduler, CancellationToken ct)
@@ -122,5 +120,6 @@ namespace StorageElements.Phone
 
         CStorageFile _file;
         StorageType _storageType;
+        IStorageElementsFactory _provider;
     }
 }

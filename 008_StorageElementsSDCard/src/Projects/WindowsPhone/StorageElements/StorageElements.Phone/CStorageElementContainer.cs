@@ -17,11 +17,12 @@ namespace StorageElements.Phone
     /// </summary>
     public class CStorageElementContainer : IStorageElementContainer
     {
-        public CStorageElementContainer(CStorageFolder folder, bool isModifiable, StorageType type)
+        public CStorageElementContainer(CStorageFolder folder, bool isModifiable, StorageType type, IStorageElementsFactory provider)
         {
             _folder = folder;
             _isModifiable = isModifiable;
             _storageType = type;
+            _provider = provider;
         }
 
         public CStorageFolder GetStorageItem()
@@ -106,10 +107,7 @@ namespace StorageElements.Phone
 
         public Task<IStorageElementContainer> GetParentContainerAsync(TaskScheduler scheduler, CancellationToken ct)
         {
-            return Task.Factory.StartNew<IStorageElementContainer>(() =>
-            {
-                return new CStorageElementContainer(CStorageFactory.GetFolderFromPath(ParentID), true, _storageType);
-            }, ct, TaskCreationOptions.None, scheduler);
+            return _provider.GetStorageContainerFromId(ParentID, scheduler, ct);
         }
 
         public Task RenameAsync(string strNewName, IProgress<UInt32> progressHandler, TaskScheduler scheduler, CancellationToken ct)
@@ -203,7 +201,7 @@ namespace StorageElements.Phone
                 string path = Path.Combine(_folder.IoPath, containerName);
                 _ThrowIfExists(path);
                 Directory.CreateDirectory(path);
-                return new CStorageElementContainer(CStorageFactory.GetFolderFromPath(path), true, _storageType);
+                return new CStorageElementContainer(CStorageFactory.GetFolderFromPath(path), true, _storageType, _provider);
             }, ct, TaskCreationOptions.None, scheduler);
         }
 
@@ -217,7 +215,7 @@ namespace StorageElements.Phone
                 {
                     stream.AsStreamForRead().CopyTo(file);
                 }
-                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(path), _storageType);
+                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(path), _storageType, _provider);
             }, ct, TaskCreationOptions.None, scheduler);
         }
 
@@ -237,7 +235,7 @@ namespace StorageElements.Phone
                 {
                     if (!item.IsFolder() && item.Info.Name.IndexOf(searchString, StringComparison.CurrentCultureIgnoreCase) >= 0)
                     {
-                        progressHandler.ItemFound(new CSingleStorageItem(item.GetFile(), _storageType));
+                        progressHandler.ItemFound(new CSingleStorageItem(item.GetFile(), _storageType, _provider));
                     }
                 });
             }, ct, TaskCreationOptions.None, scheduler);
@@ -308,9 +306,9 @@ namespace StorageElements.Phone
         {
             if (item.IsFolder())
             {
-                return new CStorageElementContainer(item.GetFolder(), true, _storageType);
+                return new CStorageElementContainer(item.GetFolder(), true, _storageType, _provider);
             }
-            return new CSingleStorageItem(item.GetFile(), _storageType);
+            return new CSingleStorageItem(item.GetFile(), _storageType, _provider);
         }
 
         static bool _GetNextFiles(CStorageFolder folder, IStorageSearchContext context, uint uMax, out CStorageList storageList)
@@ -396,5 +394,6 @@ namespace StorageElements.Phone
         CStorageFolder _folder;
         bool _isModifiable;
         StorageType _storageType;
+        IStorageElementsFactory _provider;
     }
 }

@@ -27,7 +27,7 @@ namespace StorageElements.SDCard
                 string name = _GetDriveName(totalCount, count);
                 count++;
 
-                IStorageElementContainer fileContainer = new CPublicsStorageElementsContainer(name, CStorageFactory.GetFolderFromPath(item.Path), StorageType.SDCard);
+                IStorageElementContainer fileContainer = new CPublicsStorageElementsContainer(name, CStorageFactory.GetFolderFromPath(item.Path), StorageType.SDCard, this);
                 removableDrives.Add(fileContainer);
                 string path = item.Path;
                 if(path.Length == 3 && path[2] == '\\')
@@ -57,7 +57,7 @@ namespace StorageElements.SDCard
                 if(index >= 0)
                 {
                     string name = _GetDriveName(_drives.Count, (ulong)index + 1);
-                    IStorageElementContainer container = new CPublicsStorageElementsContainer(name, CStorageFactory.GetFolderFromPath(id), StorageType.SDCard);
+                    IStorageElementContainer container = new CPublicsStorageElementsContainer(name, CStorageFactory.GetFolderFromPath(id), StorageType.SDCard, this);
                     retVal = Task.FromResult(container);
                 }
             }
@@ -68,7 +68,7 @@ namespace StorageElements.SDCard
                 retVal = Task.Factory.StartNew(() =>
                 {
                     bool isModifiable = _IsContainerModifiable(_drives, id);
-                    IStorageElementContainer container = new CStorageElementContainer(CStorageFactory.GetFolderFromPath(id), isModifiable, StorageType.SDCard);
+                    IStorageElementContainer container = new CStorageElementContainer(CStorageFactory.GetFolderFromPath(id), isModifiable, StorageType.SDCard, this);
                     return container;
                 }, ct, TaskCreationOptions.AttachedToParent, scheduler);
             }
@@ -80,7 +80,7 @@ namespace StorageElements.SDCard
         {
             return Task.Factory.StartNew<IStorageFileElement>(() =>
             {
-                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(id), StorageType.SDCard);
+                return new CSingleStorageItem(CStorageFactory.GetFileFromPath(id), StorageType.SDCard, this);
             }, ct, TaskCreationOptions.AttachedToParent, scheduler);
         }
 
