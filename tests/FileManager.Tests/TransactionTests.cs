@@ -74,12 +74,7 @@ namespace FileManager.Tests
         /// </summary>
         async Task _Run(IEnumerable<ITransactionRecord> records, Func<FileActionType> answer = null)
         {
-            await _store.BeginTransactionsWrite();
-            foreach (ITransactionRecord record in records)
-            {
-                await _store.AddTransactionRecordData(_generator.GetRecordData(record));
-            }
-            await _store.EndTransactionsWrite();
+            await _Write(_store, records);
 
             var scheduler = new LimitedConcurrencyLevelTaskScheduler(TransactionLimit.cMaxTransactions, WorkItemPriority.Normal, false);
             var handler = new CTransactionHandler(_store, _generator, _factories, scheduler, CancellationToken.None);
@@ -92,6 +87,19 @@ namespace FileManager.Tests
                     respond(e.GetBaseException().HResult, answer());
                 });
             await handler.ExecuteTransactions();
+        }
+
+        /// <summary>
+        /// Writes the records' data to the store between BeginTransactionsWrite and EndTransactionsWrite.
+        /// </summary>
+        async Task _Write(ITransactionReaderWriter store, IEnumerable<ITransactionRecord> records)
+        {
+            await store.BeginTransactionsWrite();
+            foreach (ITransactionRecord record in records)
+            {
+                await store.AddTransactionRecordData(_generator.GetRecordData(record));
+            }
+            await store.EndTransactionsWrite();
         }
 
         [Fact]
@@ -215,12 +223,7 @@ namespace FileManager.Tests
         public async Task InMemoryStoreHandsOutEachPendingRecordOnceAndRemovesIt()
         {
             var items = new[] { "a.txt", "b.txt", "c.txt" }.Select(n => new StorageElementInfo(Path.Combine(_root, n), StorageType.Phone, false)).ToList();
-            await _store.BeginTransactionsWrite();
-            foreach (var item in items)
-            {
-                await _store.AddTransactionRecordData(_generator.GetRecordData(_generator.GenerateDeleteTransactions(item)[0]));
-            }
-            await _store.EndTransactionsWrite();
+            await _Write(_store, items.Select(i => _generator.GenerateDeleteTransactions(i)[0]));
 
             var handedOut = new List<TransactionRecordData>();
             handedOut.Add(await _store.GetNextPendingTransactionData());
@@ -244,12 +247,7 @@ namespace FileManager.Tests
             var scheduler = new ConcurrentExclusiveSchedulerPair().ExclusiveScheduler;
             ITransactionReaderWriter writer = new CTransactionsFactory().CreateTransactionReaderWriterOnStateStore(scheduler, stateStore);
             var items = new[] { "a.txt", "b.txt", "c.txt" }.Select(n => new StorageElementInfo(Path.Combine(_root, n), StorageType.Phone, false)).ToList();
-            await writer.BeginTransactionsWrite();
-            foreach (var item in items)
-            {
-                await writer.AddTransactionRecordData(_generator.GetRecordData(_generator.GenerateDeleteTransactions(item)[0]));
-            }
-            await writer.EndTransactionsWrite();
+            await _Write(writer, items.Select(i => _generator.GenerateDeleteTransactions(i)[0]));
             await writer.RemoveTransactionRecordData(await writer.GetNextPendingTransactionData());
 
             ITransactionReaderWriter reader = new CTransactionsFactory().CreateTransactionReaderWriterOnStateStore(scheduler, stateStore);
